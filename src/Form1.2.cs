@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 using MI610ThirdEdition.Util;
+using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
 {

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 using System.Threading;
 
 using MI610ThirdEdition.Bean;
-using CustomControl;
+using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
 {

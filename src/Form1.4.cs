@@ -4,16 +4,15 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Threading;
 using System.Net.Sockets;
-using MI610ThirdEdition.Common;
 using MI610ThirdEdition.Bean;
 using MyMessageName;
 using NPOI.HSSF.UserModel;
 using NPOI.SS.UserModel;
 using NPOI.XSSF.UserModel;
 using Newtonsoft.Json;
-using CustomControl;
 using System.IO.Ports;
 using System.Management;
+using MI610ThirdEdition.Helper;
 
 
 namespace MI610ThirdEdition

@@ -4,14 +4,12 @@ using System.Threading;
 using System.Windows.Forms.VisualStyles;
 using System.Windows.Forms;
 using System.Linq;
-using MI610ThirdEdition.Configer.Settings;
 using MI610ThirdEdition.Service;
 using MI610ThirdEdition.Util;
 using System.Net.NetworkInformation;
 using MI610ThirdEdition.Bean;
 using MI610ThirdEdition.FormUI;
 using MI610ThirdEdition.Configer;
-using MI610ThirdEdition.Device;
 using System.IO.Ports;
 using System.Numerics;
 using Newtonsoft.Json;
@@ -19,8 +17,8 @@ using NPOI.SS.UserModel;
 using NPOI.HSSF.UserModel;
 using NPOI.XSSF.UserModel;
 using NPOI.HSSF.Util;
-using Demo.UhfCards;
 using System.Text.RegularExpressions;
+using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
 {

@@ -15,9 +15,10 @@ using MI610ThirdEdition.Configer;
 using MI610ThirdEdition.FormUI;
 using MI610ThirdEdition.Service;
 using MI610ThirdEdition.Util;
-using MI610ThirdEdition.Beans;
+using MI610ThirdEdition.Bean;
 using System.Net.Sockets;
 using System.Linq;
+using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
 {

@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using CCWin.SkinControl;
 using Newtonsoft.Json;
 using NPOI.XSSF.UserModel;
-using NSLog;
 using MI610ThirdEdition.Bean;
 using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
@@ -76,7 +75,6 @@ namespace MI610ThirdEdition
 
         Dictionary<string, string> model_IP_Port = new Dictionary<string, string>();
 
-        private System.ComponentModel.IContainer components;
         private DoubleBufferListView mListView;
         private SkinButton mBtnConnect;
         private SkinGroupBox mGroupReaderConnection;

@@ -10,6 +10,7 @@ using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using 文件生成工具.Util;
+using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
 {

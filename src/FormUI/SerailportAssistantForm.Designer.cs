@@ -39,7 +39,7 @@ namespace MI610ThirdEdition.FormUI
             this.mRBtnAutoWork = new System.Windows.Forms.RadioButton();
             this.mRBtnPollingMode = new System.Windows.Forms.RadioButton();
             this.mGroupCoptureData = new CCWin.SkinControl.SkinGroupBox();
-            this.mListView = new MI610ThirdEdition.FormUI.DoubleBufferListView();
+            this.mListView = new MI610ThirdEdition.DoubleBufferListView();
             this.columnHeader1 = new System.Windows.Forms.ColumnHeader();
             this.contextMenuStrip2 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mRBtnDeleteRecord = new System.Windows.Forms.ToolStripMenuItem();

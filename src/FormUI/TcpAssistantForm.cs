@@ -12,6 +12,7 @@ using CCWin;
 using LxControl;
 using Newtonsoft.Json;
 using System.Text;
+using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition.FormUI
 {

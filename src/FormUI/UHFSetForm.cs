@@ -1,6 +1,7 @@
 using CCWin.SkinControl;
 using System;
 using System.Windows.Forms;
+using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition.FormUI
 {

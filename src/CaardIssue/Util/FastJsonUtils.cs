@@ -1,0 +1,15 @@
+using Newtonsoft.Json;
+
+namespace CaardIssue.Util
+{
+    /// <summary>
+    /// Reads a JSON text back into a T.
+    /// </summary>
+    public static class FastJsonUtils<T>
+    {
+        public static T JsonToDoMain(string json)
+        {
+            return JsonConvert.DeserializeObject<T>(json);
+        }
+    }
+}
