@@ -66,7 +66,7 @@ namespace MI610ThirdEdition
                 }
             }
 
-            ret = ProtocoHelper.UHFSetReaderInvalidTime(mAddr, mSaveConfigerBean.tagIntervalTime);
+            ret = ProtocoHelper.UHFSetReaderInvalidTime(mAddr, mSaveConfigerBean.tagNotTakeCardAwayTime);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;

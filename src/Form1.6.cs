@@ -62,7 +62,7 @@ namespace MI610ThirdEdition
                 RS485StartByte = mSaveConfigerBean.rs485StartByte.ToString(),
                 LEDStandyStatus = mSaveConfigerBean.ledStandyStatus.ToString(),
                 LEDReadCardStatus = mSaveConfigerBean.ledReadCardStatus.ToString(),
-                ReaderNetworkMode = mSaveConfigerBean.networkMode.ToString(),
+                ReaderNetworkMode = mSaveConfigerBean.transferModeSwitch.ToString(),
                 OutputMode = mSaveConfigerBean.outputMode.ToString(),
 
                 cb_AIO_workMode = mSaveConfigerBean.DeviceMode.ToString(),
@@ -155,7 +155,7 @@ namespace MI610ThirdEdition
                         temp = 3;
                         break;
                     case 88:
-                        temp = 4;
+                        temp = 2;
                         break;
                     case 102:
                         temp = 5;
@@ -958,19 +958,19 @@ namespace MI610ThirdEdition
         private void ExportUsers()
         {
             ushort num = 0;
-            if (ProtocoHelper.UHFGetAIOUserCount(mAddr, ref num) != ProtocoHelper.DEVICE_ERROR_OK)
-            {
-                WriteLogcat(1, MulitLanguages.MESSAGE_AIO_Fail);
-                return;
-            }
-            Thread.Sleep(50);
-            byte[] bytes = new byte[num * 4];
             byte[] bytes2 = new byte[255];
             byte length = 0;
             byte small = 0;
             ushort large = 0;
             try
             {
+                if (ProtocoHelper.UHFGetAIOUserCount(mAddr, ref num) != ProtocoHelper.DEVICE_ERROR_OK)
+                {
+                    WriteLogcat(1, MulitLanguages.MESSAGE_AIO_Fail);
+                    return;
+                }
+                Thread.Sleep(50);
+                byte[] bytes = new byte[num * 4];
                 while ((num - large) > 0)
                 {
                     if ((num - large) >= 50)
