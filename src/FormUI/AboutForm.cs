@@ -1,3 +1,4 @@
+using System;
 using System.Windows.Forms;
 
 namespace MI610ThirdEdition.FormUI
@@ -6,6 +7,16 @@ namespace MI610ThirdEdition.FormUI
     {
         public AboutForm()
         {
+            InitializeComponent();
+
+            this.Text = MulitLanguages.RMENU_ABOUT;
+            mLabSoftwareName.Text = Properties.Resources.mStrSoftwareName;
+            mLabVersion.Text = MulitLanguages.LABEL_DEMO_VERSION + " " + Properties.Resources.mStrVersion;
+        }
+
+        private void mBtnOK_Click(object sender, EventArgs e)
+        {
+            this.Close();
         }
     }
 }

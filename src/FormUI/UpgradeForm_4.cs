@@ -1,11 +1,10 @@
-using System.Windows.Forms;
-
 namespace MI610ThirdEdition.FormUI
 {
-    public partial class UpgradeForm_4 : Form
+    public class UpgradeForm_4 : UpgradeForm
     {
         public UpgradeForm_4()
         {
+            this.Text = MulitLanguages.menu_upgrade_new;
         }
     }
 }
