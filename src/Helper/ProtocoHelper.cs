@@ -13,14 +13,14 @@ namespace MI610ThirdEdition.Helper
 
         // status codes (compared with int results; also with ushort / uint results)
         public const int DEVICE_ERROR_OK = 0;
-        public const int DEVICE_ERROR_NO_CONNECT = 1;
-        public const int DEVICE_ERROR_TIMEOUT = 2;
-        public const int DEVICE_ERROR_NOT_FOUND_DEVICE = 3;
+        public const int DEVICE_ERROR_NO_CONNECT = 0x10;
+        public const int DEVICE_ERROR_TIMEOUT = 0x11;
+        public const int DEVICE_ERROR_NOT_FOUND_DEVICE = 0x12;
 
         // byte flags / modes
         public const byte FLAG_READ_DEVICE_SETTINGS = 0x00;
         public const byte FLAG_READ_CONFIGER = 0x01;
-        public const byte SAVE_CONFIGER = 0x02;
+        public const byte SAVE_CONFIGER = 0x00;
         public const byte BUZZER_ON = 0x01;
         public const byte BUZZER_OFF = 0x00;
         public const byte LEDLIGHT_ON = 0x01;
@@ -47,9 +47,9 @@ namespace MI610ThirdEdition.Helper
         public const byte MODULE_IM300 = 0x02;
         public const byte MODULE_M610_THIRD_GENERATION = 0x03;
         public const byte READ_AREA_M610_AUSTRALIA = 0x05;
-        public const byte READ_AREA_M610_EUROPE = 0x03;
+        public const byte READ_AREA_M610_EUROPE = 0x01;
         public const byte READ_AREA_M610_USA = 0x02;
-        public const byte READ_AREA_M610_CHINA = 0x01;
+        public const byte READ_AREA_M610_CHINA = 0x03;
         public const byte READ_AREA_M610_KOREA = 0x04;
         public const int NORMAL_ACCESS_CONTROL = 0;
         public const int READER_FREQENCY_TABLE_FREQ_MIN_800M = 865000;

@@ -14,9 +14,9 @@
 #include <openssl/rand.h>
 
 #define OK 0
-#define ERR_NO_CONNECT 1
-#define ERR_TIMEOUT 2
-#define ERR_NOT_FOUND_DEVICE 3
+#define ERR_NO_CONNECT 0x10
+#define ERR_TIMEOUT 0x11
+#define ERR_NOT_FOUND_DEVICE 0x12
 #define ERR_PARAM 4
 #define ERR_VERIFY 5
 #define ERR_NO_TAG 6
@@ -39,7 +39,7 @@ static const uint8_t PWD_AND_AUTH[5] = { 0, 0, 0, 0, 0 };
 static struct
 {
     uint8_t buzzerLed, workMode, triggerTime, wgSaveArea, wgStartByte, wgUidLen, wgOrder, power, workArea;
-    uint8_t freqType, freqSpace, freqQuantity, outputTime, notTakeAwayTime, invalidTime, wgMode, address;
+    uint8_t freqType, freqSpace, freqQuantity, outputTime, notTakeAwayTime, wgMode, address;
     uint8_t rs485[4], led, readerFunc, transfer, m610Configer, aioMode, readArea, openDoorTime, bluetooth;
     uint8_t aioReverse, aioStartByte, aioLength, net[21], account[16], password[16], cardKey[16];
     int32_t startFreq, m610Power, baudrate, firmwareLength;
@@ -168,7 +168,8 @@ GET(UHFGetOpenDoorTime, uint8_t, openDoorTime)
 SET(UHFSetOpenDoorTime, uint8_t, openDoorTime)
 GET(UHFGetBluetooth, uint8_t, bluetooth)
 SET(UHFSetBluetooth, uint8_t, bluetooth)
-SET(UHFSetReaderInvalidTime, uint8_t, invalidTime)
+/* The take-away read interval is the not-take-card-away time under the older call's name. */
+SET(UHFSetReaderInvalidTime, uint8_t, notTakeAwayTime)
 SET(UHFSetM610Configer, uint8_t, m610Configer)
 GET(UHFGetM610Power, int32_t, m610Power)
 SET(UHFSetM610Power, int32_t, m610Power)
