@@ -2,6 +2,7 @@ using MI610ThirdEdition.Util;
 using MyMessageName;
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Drawing;
 using System.Linq;
 using System.Net;
@@ -293,7 +294,7 @@ namespace MI610ThirdEdition
         private void UDPGetDeviceIP_th()
         {
             UdpClient udpClient = new UdpClient(new IPEndPoint(IPAddress.Any, 60000));
-            IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 50000); ;
+            IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000); ;
 
             try
             {

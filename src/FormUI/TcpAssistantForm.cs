@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Net.Sockets;
@@ -1002,7 +1003,7 @@ namespace MI610ThirdEdition.FormUI
             // Replies come back to local port 60000. Requests are broadcast to port 50000 every
             // 300 ms until mIsFinding is cleared by the timer, the button, or a send failure.
             UdpClient udpClient = new UdpClient(new IPEndPoint(IPAddress.Any, 60000));
-            IPEndPoint ip = new IPEndPoint(IPAddress.Parse("255.255.255.255"), 50000);
+            IPEndPoint ip = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000);
             try
             {
                 byte[] aa = new byte[] { 0x43, 0x48, 0x39, 0x31, 0x32, 0x31, 0x5F, 0x43, 0x46, 0x47, 0x5F, 0x46, 0x4C, 0x41, 0x47, 0x00, 0x04 };
