@@ -293,11 +293,12 @@ namespace MI610ThirdEdition
         /// </summary>
         private void UDPGetDeviceIP_th()
         {
-            UdpClient udpClient = new UdpClient(new IPEndPoint(IPAddress.Any, 60000));
+            UdpClient udpClient = null;
             IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000); ;
 
             try
             {
+                udpClient = new UdpClient(new IPEndPoint(IPAddress.Any, 60000));
                 byte[] request = new byte[] {
                     0x43, 0x48, 0x39, 0x31, 0x32, 0x31, 0x5f, 0x43, 0x46, 0x47, 0x5f, 0x46, 0x4c, 0x41, 0x47, 0x00,
             0x02, 0x84, 0xc2, 0xe4, 0xa8, 0xe4, 0x43

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 namespace LxControl
 {
-    public class LxLedControl : Control
+    public class LxLedControl : Control, System.ComponentModel.ISupportInitialize
     {
         public enum Alignment
         {
@@ -16,7 +16,15 @@ namespace LxControl
 
         public LxLedControl()
         {
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
+        }
+
+        public void BeginInit()
+        {
+        }
+
+        public void EndInit()
+        {
         }
 
         public Color BackColor_1 { get; set; }
