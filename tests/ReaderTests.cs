@@ -16,7 +16,7 @@ namespace MI610ThirdEdition.Tests
             using (UiHost<Form1> host = MainWindow.Open())
             {
                 host.ConnectUsb();
-                Assert.Equal("V1.05", host.Text("mLabFirmwareVersion"));
+                Assert.Equal("V1.05", host.Text("mLabFirVersion"));
                 Assert.Equal("30", host.Text("mComPower"));
                 Assert.Equal("WG26", host.Text("mComWgMode"));
                 Assert.Equal("27001", host.Text("txt_sys_port"));
@@ -50,6 +50,8 @@ namespace MI610ThirdEdition.Tests
                 using (new NetModuleProcess())
                 {
                     host.Select("cb_connect_type", 2);
+                    host.SetText("txt_account", "admin");
+                    host.SetText("txt_pwd", "admin");
                     host.SetText("cb_TCP_ip", "127.0.0.1");
                     host.SetText("txt_TCP_port", "27001");
                     host.Click("btn_connect");
@@ -68,6 +70,8 @@ namespace MI610ThirdEdition.Tests
             using (UiHost<Form1> host = MainWindow.Open())
             {
                 host.Select("cb_connect_type", 1);
+                host.SetText("txt_account", "admin");
+                host.SetText("txt_pwd", "admin");
                 host.Click("btn_connect");
                 host.WaitBox("Open serialport failed!");
             }
@@ -154,12 +158,13 @@ namespace MI610ThirdEdition.Tests
                 host.Click("mBtnSave");
                 host.WaitBox("need to reconnect");
                 host.WaitStatus("Disconnected!");
-                Assert.Equal(0, host.Ui(() => host.Get<TabControl>("mTab").SelectedIndex));
+                Assert.True(host.WaitFor(() => host.Get<TabControl>("mTab").SelectedIndex == 0));
 
                 host.ConnectUsb();
                 Assert.Equal(1, host.Ui(() => host.Get<ComboBox>("cb_AIO_workMode").SelectedIndex));
                 host.Click("mBtnFactoryDefault");
-                host.WaitStatus("Factory Default Success!");
+                host.WaitStatus("Disconnected!");
+                Assert.True(host.WaitFor(() => host.Get<TabControl>("mTab").SelectedIndex == 0));
             }
         }
     }
