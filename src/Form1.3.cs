@@ -440,12 +440,13 @@ namespace MI610ThirdEdition
                     mComEndFreq.Items.Add(cnFre.ToString());
                     cnFre += 500;
                 }
-                // The device counts in 200 kHz steps and startFreq is halved first. For example,
-                // area 865100, startFreq 4 and freqSpace 1 give 865100 + 2 * 200 = 865500.
-                Int32 start = area + (mReadUHFConfigerBean.startFreq / 2) * mReadUHFConfigerBean.freqSpace * 200;
-                // Same formula moved on by freqQuality - 1 channels; startFreq 4 with quality 3
-                // gives 865100 + 4 * 200 = 865900.
-                Int32 end = area + ((mReadUHFConfigerBean.startFreq / 2) + mReadUHFConfigerBean.freqQuality - 1) * mReadUHFConfigerBean.freqSpace * 200;
+                // The device counts channels of freqSpace * 200 kHz, as the save writes them from
+                // mLdrFreqToM610Freq. For example, area 865100, startFreq 1 and freqSpace 2 give
+                // 865100 + 1 * 400 = 865500.
+                Int32 start = area + mReadUHFConfigerBean.startFreq * mReadUHFConfigerBean.freqSpace * 200;
+                // Same formula moved on by freqQuality - 1 channels; startFreq 1 with quality 5
+                // gives 865100 + 5 * 400 = 867100.
+                Int32 end = area + (mReadUHFConfigerBean.startFreq + mReadUHFConfigerBean.freqQuality - 1) * mReadUHFConfigerBean.freqSpace * 200;
                 // The computed kHz value must be a key in mM610FreqToLdrFreq. A missing key
                 // throws, and ShowConfiger reports it as a frequency error.
                 mComStartFreq.SelectedIndex = mM610FreqToLdrFreq[start.ToString()];

@@ -1,4 +1,5 @@
 using System.Windows.Forms;
+using MI610ThirdEdition.Configer;
 using Xunit;
 
 namespace MI610ThirdEdition.Tests
@@ -165,6 +166,49 @@ namespace MI610ThirdEdition.Tests
                 host.Click("mBtnFactoryDefault");
                 host.WaitStatus("Disconnected!");
                 Assert.True(host.WaitFor(() => host.Get<TabControl>("mTab").SelectedIndex == 0));
+            }
+        }
+    
+
+        [Fact]
+        public void PowerAndFrequencyListsFollowTheReadersHardwareAndBand()
+        {
+            using (UiHost<Form1> host = MainWindow.Open())
+            {
+                host.ConnectUsb();
+                ComboBox power = host.Get<ComboBox>("mComPower");
+                Assert.Equal("19", host.Ui(() => power.Items[0].ToString()));
+                Assert.Equal("30", host.Ui(() => power.Items[power.Items.Count - 1].ToString()));
+
+                // The 902 MHz band the reader holds: a saved range is read back.
+                host.Select("mComStartFreq", 2);
+                host.Select("mComEndFreq", 6);
+                host.Click("mBtnSave");
+                host.WaitStatus("Saved!");
+                host.Click("mBtnReadConfiger");
+                host.WaitStatus("Read Configuration OK!");
+                Assert.Equal("903000", host.Text("mComStartFreq"));
+                Assert.Equal("905000", host.Text("mComEndFreq"));
+
+                // The 865 MHz band, as a settings file brings it in: channels 1 to 5 show as
+                // 865500 to 867000 and go out again as the same channels.
+                ReaderSettings settings = host.Ui(() => (ReaderSettings)host.CallResult("GetCurrentSystemSettings"));
+                settings.Area = "3";
+                settings.FreqSpace = "2";
+                settings.StartFreq = "1";
+                settings.FreqQuality = "5";
+                host.Ui(() => host.CallResult("SetCurrentSystemSettings", settings));
+                Assert.Equal("865500", host.Text("mComStartFreq"));
+                Assert.Equal("867000", host.Text("mComEndFreq"));
+                ReaderSettings again = host.Ui(() => (ReaderSettings)host.CallResult("GetCurrentSystemSettings"));
+                Assert.Equal("1", again.StartFreq);
+                Assert.Equal("5", again.FreqQuality);
+
+                host.Click("btn_disConnect");
+                host.WaitStatus("Disconnected!");
+                host.ConnectUsb();
+                host.Click("mBtnFactoryDefault");
+                host.WaitStatus("Factory Default Success!");
             }
         }
     }

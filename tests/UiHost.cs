@@ -17,6 +17,7 @@ namespace MI610ThirdEdition.Tests
         private readonly Thread mThread;
         private readonly ManualResetEvent mReady = new ManualResetEvent(false);
         private readonly List<string> mBoxTexts = new List<string>();
+        private readonly HashSet<Form> mClosed = new HashSet<Form>();
         private Exception mStartError;
 
         public T Form { get; private set; }
@@ -96,6 +97,12 @@ namespace MI610ThirdEdition.Tests
             Ui(() => info.Invoke(Form, args));
         }
 
+        /// <summary>Calls a private method of the form on the calling thread and returns its result.</summary>
+        public object CallResult(string method, params object[] args)
+        {
+            return typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(Form, args);
+        }
+
         /// <summary>Waits until the condition, read on the UI thread, holds.</summary>
         public bool WaitFor(Func<bool> condition, int timeoutMs = 15000)
         {
@@ -113,18 +120,25 @@ namespace MI610ThirdEdition.Tests
 
         private void CloseBoxes()
         {
-            foreach (Form open in new List<Form>(GetOpenForms()))
+            foreach (Form open in GetOpenForms())
             {
-                if (open == Form || !open.Modal)
+                if (open == Form || !open.Modal || mClosed.Contains(open))
                 {
                     continue;
                 }
-                string text = BoxText(open);
+                mClosed.Add(open);
                 lock (mBoxTexts)
                 {
-                    mBoxTexts.Add(text);
+                    mBoxTexts.Add(BoxText(open));
                 }
-                open.Close();
+                try
+                {
+                    open.Close();
+                }
+                catch (Exception)
+                {
+                    mClosed.Remove(open);
+                }
             }
         }
 
