@@ -1,6 +1,7 @@
 // Stands in for the reader's network module, on 127.0.0.1 only: it answers the UDP discovery of Form1 and
 // TcpAssistantForm, answers the TCP heartbeat, and pushes TCP-mode inventory frames (cmd 0xE1) every second
-// for the tags in the file named by UHF_STANDIN_TAGS. Frames per /tmp/frames.md; runs until killed.
+// for the tags in the file named by UHF_STANDIN_TAGS. A frame is 0xAA, addr, cmd, lenHi, lenLo, data, then the
+// CRC-16/ARC of addr..data (low byte first) and 0x55, as the reader stand-in parses them. Runs until killed.
 // Usage: mono NetModuleStandIn.exe [tcpPort] [udpPort]  (defaults 27001 50000)
 using System;
 using System.Collections.Generic;
