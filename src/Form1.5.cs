@@ -335,9 +335,9 @@ namespace MI610ThirdEdition
         {
             //韦根输出长度 byte 
             int outputLength = 0;
-            // Each index maps to a byte length of index + 3. The combo only offers WG26, WG34 and
-            // WG58, which is indexes 0 to 2, giving 3, 4 or 5 bytes. Any other index returns "epc
-            // error".
+            // Each index maps to a byte length of index + 3, except WG58: the combo only offers WG26,
+            // WG34 and WG58, which is indexes 0 to 2, giving 3, 4 or 7 bytes. Any other index returns
+            // "epc error".
             switch (wgMode)
             {
                 case 0:
@@ -347,7 +347,7 @@ namespace MI610ThirdEdition
                     outputLength = 4;
                     break;
                 case 2:
-                    outputLength = 5;
+                    outputLength = 7;
                     break;
                 case 3:
                     outputLength = 6;
