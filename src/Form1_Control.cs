@@ -331,6 +331,7 @@ namespace MI610ThirdEdition
             }
             catch (Exception)
             {
+                mIsFinding = false;
                 WriteLogcat(1, MulitLanguages.BUTTON_STOP);
                 return;
             }

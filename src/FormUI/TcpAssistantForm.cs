@@ -181,6 +181,7 @@ namespace MI610ThirdEdition.FormUI
                         }
 
                         mInventoryTotalInventoryDurationStartDateTime = DateTime.Now;
+                        mInventoryCommandDurationStartDateTime = DateTime.Now;
                     }
                     catch
                     {
@@ -915,8 +916,8 @@ namespace MI610ThirdEdition.FormUI
         #region 重亮按钮控件状态
 
         /// <summary>
-        /// Stops the heartbeat and receive loops. The short sleep gives them a moment to see the
-        /// flag before the form goes away.
+        /// Stops the heartbeat and receive loops and closes the connection. The short sleep gives
+        /// them a moment to see the flag before the form goes away.
         /// </summary>
         private void TcpAssistantForm_FormClosing(object sender, FormClosingEventArgs e)
         {
@@ -924,6 +925,10 @@ namespace MI610ThirdEdition.FormUI
             lock (mLockObject)
             {
                 mIsRunning = false;
+                if (mSocketClient != null)
+                {
+                    CloseSocket();
+                }
             }
             Thread.Sleep(100);
         }
@@ -1002,10 +1007,11 @@ namespace MI610ThirdEdition.FormUI
         {
             // Replies come back to local port 60000. Requests are broadcast to port 50000 every
             // 300 ms until mIsFinding is cleared by the timer, the button, or a send failure.
-            UdpClient udpClient = new UdpClient(new IPEndPoint(IPAddress.Any, 60000));
+            UdpClient udpClient = null;
             IPEndPoint ip = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000);
             try
             {
+                udpClient = new UdpClient(new IPEndPoint(IPAddress.Any, 60000));
                 byte[] aa = new byte[] { 0x43, 0x48, 0x39, 0x31, 0x32, 0x31, 0x5F, 0x43, 0x46, 0x47, 0x5F, 0x46, 0x4C, 0x41, 0x47, 0x00, 0x04 };
                 // Receive thread and this sender share one UdpClient. When this loop stops, the
                 // finally closes the client, and that makes the receiver's blocking Receive throw.
@@ -1031,7 +1037,7 @@ namespace MI610ThirdEdition.FormUI
             }
             catch (Exception ex)
             {
-
+                mIsFinding = false;
                 ShowLogcat(MulitLanguages.BUTTON_STOP, 1);
             }
             finally
