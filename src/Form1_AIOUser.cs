@@ -227,6 +227,11 @@ namespace MI610ThirdEdition
                 Array.Copy(dataUsers, 0, users, ui16Total * 4, ui8RealCount * 4);
 
                 ui16Total += ui8RealCount;
+                // A short batch means the reader has no more users: stop and show what came.
+                if (ui8RealCount < ui8ReadCount)
+                {
+                    ui16Count = ui16Total;
+                }
             }
 
             StringBuilder sb = new StringBuilder();

@@ -503,22 +503,16 @@ namespace 文件生成工具.Util
                 return null;
             }
             Dictionary<int, UInt32> t_Dictionary = new Dictionary<int, uint>();
-            //文件的扩展名为xls或xlsx
-            string type = Path.GetExtension(path);
 
             //新建文件流作为参数创建工作簿对象
             using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
                 IWorkbook sheets = null;
-                //判定文件的扩展名是2003版本还是2007版本，然后用不同版本的方法创建Excel工作簿对象
                 try
                 {
-                    // The comparison is case-sensitive. Only the exact ".xls" extension uses the
-                    // binary reader; every other extension is opened as xlsx.
-                    if (type.Equals(".xls"))
-                    { sheets = new HSSFWorkbook(fileStream); }
-                    else
-                    { sheets = new XSSFWorkbook(fileStream); }
+                    // The content decides between xls and xlsx: the writers here write xlsx even
+                    // into a file named .xls.
+                    sheets = WorkbookFactory.Create(fileStream);
                 }
                 catch
                 {
