@@ -148,7 +148,7 @@ namespace MI610ThirdEdition.FormUI
                     WriteLogcat(Helper.ProtocoHelper.DEVICE_ERROR_NOT_FOUND_DEVICE, MulitLanguages.MESSAGE_NOT_FOUND_DEVICE);
                     return;
                 }
-                ret = Helper.ProtocoHelper.HandShakeConnect(0, 1, ref reader_type, ref order_No[0]);
+                ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref order_No[0]);
                 if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
@@ -199,7 +199,7 @@ namespace MI610ThirdEdition.FormUI
                     }
                 }
 
-                ret = Helper.ProtocoHelper.HandShakeConnect(0, 1, ref reader_type, ref order_No[0]);
+                ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref order_No[0]);
                 if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
@@ -254,7 +254,7 @@ namespace MI610ThirdEdition.FormUI
                 btn_connect.Enabled = true;
                 return;
             }
-            ret = Helper.ProtocoHelper.HandShakeConnect(0, 1, ref reader_type, ref order_No[0]);
+            ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref order_No[0]);
             if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
