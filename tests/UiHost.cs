@@ -22,6 +22,13 @@ namespace MI610ThirdEdition.Tests
 
         public T Form { get; private set; }
 
+        static UiHost()
+        {
+            // Mono can throw while painting a control that a worker thread is changing; the
+            // program lets its workers do that, so such an exception is logged, not shown.
+            Application.ThreadException += (s, e) => Console.WriteLine("UI thread exception: " + e.Exception);
+        }
+
         public UiHost(Func<T> create)
         {
             mThread = new Thread(() =>
@@ -172,6 +179,10 @@ namespace MI610ThirdEdition.Tests
             {
             }
             mThread.Join(10000);
+            // libgdiplus frees fonts through fontconfig, which is not safe while another thread
+            // draws: the forms' fonts are finalized here, while no form of the tests is open.
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
     }
 }

@@ -925,9 +925,17 @@ namespace MI610ThirdEdition.FormUI
             lock (mLockObject)
             {
                 mIsRunning = false;
-                if (mSocketClient != null)
+                // As on Disconnect: closing the socket makes the pending EndReceive throw into the
+                // callback's catch, which drops it.
+                try
                 {
-                    CloseSocket();
+                    if (mSocketClient != null)
+                    {
+                        mSocketClient.Close();
+                    }
+                }
+                catch (Exception)
+                {
                 }
             }
             Thread.Sleep(100);
