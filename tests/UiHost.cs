@@ -152,9 +152,16 @@ namespace MI610ThirdEdition.Tests
         private static IEnumerable<Form> GetOpenForms()
         {
             List<Form> list = new List<Form>();
-            foreach (Form f in Application.OpenForms)
+            try
             {
-                list.Add(f);
+                foreach (Form f in Application.OpenForms)
+                {
+                    list.Add(f);
+                }
+            }
+            catch (InvalidOperationException)
+            {
+                // Another thread opened or closed a form meanwhile: the next tick looks again.
             }
             return list;
         }
