@@ -50,7 +50,7 @@ namespace MI610ThirdEdition.Bean
             new RFSettingFrequency(50, 500, 902750),   // 19 Mexico
             new RFSettingFrequency(16, 250, 920125),   // 20 Peru
             new RFSettingFrequency(16, 250, 915125),   // 21 Chile
-            new RFSettingFrequency(35, 500, 902750),   // 22 Brazil: three channels below 906 MHz, then from 915 MHz
+            new RFSettingFrequency(35, 500, 902750),   // 22 Brazil: OnCbnSetFre lists three fixed channels first
             new RFSettingFrequency(24, 500, 915250),   // 23 Argentina
             new RFSettingFrequency(4, 600, 865700)     // 24 Israel
         };
