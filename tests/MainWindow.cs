@@ -17,18 +17,18 @@ namespace MI610ThirdEdition.Tests
             return new UiHost<Form1>(() => new Form1());
         }
 
-        public static T Get<T>(this UiHost<Form1> host, string name)
+        public static TField Get<TField>(this UiHost<Form1> host, string name)
         {
-            return host.Field<T>(name);
+            return host.Field<TField>(name);
         }
 
-        public static string Text(this UiHost<Form1> host, string name)
+        public static string Text<T>(this UiHost<T> host, string name) where T : Form
         {
             Control control = host.Field<Control>(name);
             return host.Ui(() => control.Text);
         }
 
-        public static void SetText(this UiHost<Form1> host, string name, string text)
+        public static void SetText<T>(this UiHost<T> host, string name, string text) where T : Form
         {
             Control control = host.Field<Control>(name);
             host.Ui(() => control.Text = text);
@@ -46,18 +46,18 @@ namespace MI610ThirdEdition.Tests
             host.Ui(() => radio.Checked = true);
         }
 
-        public static string Status(this UiHost<Form1> host)
+        public static string Status<T>(this UiHost<T> host) where T : Form
         {
             return host.Text("mLabStatus");
         }
 
         /// <summary>Shows the button's tab page and clicks it; the handler runs on the UI thread without blocking the test.</summary>
-        public static void Click(this UiHost<Form1> host, string name)
+        public static void Click<T>(this UiHost<T> host, string name) where T : Form
         {
             Button button = host.Field<Button>(name);
             host.Post(() =>
             {
-                ShowPage(host, button);
+                ShowPage(button);
                 button.PerformClick();
             });
         }
@@ -70,7 +70,7 @@ namespace MI610ThirdEdition.Tests
             host.Post(() => raise.Invoke(control, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) }));
         }
 
-        public static void ShowPage(UiHost<Form1> host, Control control)
+        public static void ShowPage(Control control)
         {
             for (Control c = control; c != null; c = c.Parent)
             {
@@ -82,7 +82,7 @@ namespace MI610ThirdEdition.Tests
             }
         }
 
-        public static void WaitStatus(this UiHost<Form1> host, string expected, int timeoutMs = 15000)
+        public static void WaitStatus<T>(this UiHost<T> host, string expected, int timeoutMs = 15000) where T : Form
         {
             host.WaitFor(() => host.Field<Label>("mLabStatus").Text == expected, timeoutMs);
             Assert.Equal(expected, host.Status());

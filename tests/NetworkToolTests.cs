@@ -60,28 +60,28 @@ namespace MI610ThirdEdition.Tests
                 Assert.True(host.WaitFor(() => list.Items.Count == 2));
                 Assert.Equal(new[] { "E2 00 00 17 22 11 01 44 18 90 AB CD", "30 08 33 B2 DD D9 01 40 00 00 00 01" },
                     host.Ui(() => list.Items.Cast<ListViewItem>().Select(i => i.SubItems[2].Text).ToArray()));
-                Assert.Equal("2", Text(host, "mLedInventoriedQuality"));
-                Assert.True(uint.Parse(Text(host, "mLedCommandDuration")) < 60000);
-                Assert.Contains("AA FF E1 00 0E 01 0C E2 00 00 17 22 11 01 44 18 90 AB CD", Text(host, "mTextShowData"));
+                Assert.Equal("2", host.Text("mLedInventoriedQuality"));
+                Assert.True(uint.Parse(host.Text("mLedCommandDuration")) < 60000);
+                Assert.Contains("AA FF E1 00 0E 01 0C E2 00 00 17 22 11 01 44 18 90 AB CD", host.Text("mTextShowData"));
                 // Three unanswered heartbeats (3 s apart) would reconnect and count it.
-                Assert.True(host.WaitFor(() => uint.Parse(Text(host, "mLedTotalInventoryDuration")) > 11000, 30000));
-                Assert.Equal("0", Text(host, "led_ReConnect"));
-                Assert.True(int.Parse(Text(host, "mLedTotalTagComm")) >= 20);
+                Assert.True(host.WaitFor(() => uint.Parse(host.Text("mLedTotalInventoryDuration")) > 11000, 30000));
+                Assert.Equal("0", host.Text("led_ReConnect"));
+                Assert.True(int.Parse(host.Text("mLedTotalTagComm")) >= 20);
 
                 string[] reset = host.Ui(() =>
                 {
                     typeof(TcpAssistantForm).GetMethod("mLabBtnRefresh_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host.Form, new object[] { null, null });
-                    return new[] { Text(host, "mLedInventoriedQuality"), Text(host, "mLedTotalTagComm"), list.Items.Count.ToString() };
+                    return new[] { host.Text("mLedInventoriedQuality"), host.Text("mLedTotalTagComm"), list.Items.Count.ToString() };
                 });
                 Assert.Equal(new[] { "0", "0", "0" }, reset);
 
-                Click(host, "btn_GetIP");
+                host.Click("btn_GetIP");
                 ComboBox ips = host.Field<ComboBox>("cb_TCP_ip");
                 Assert.True(host.WaitFor(() => ips.Items.Count == 1 && ips.Text == "127.0.0.1"));
-                Assert.True(host.WaitFor(() => host.Field<Control>("btn_GetIP").Enabled && Text(host, "btn_GetIP") == "Search Device IP"));
+                Assert.True(host.WaitFor(() => host.Field<Control>("btn_GetIP").Enabled && host.Text("btn_GetIP") == "Search Device IP"));
 
-                Click(host, "mBtnConnect");
-                Assert.True(host.WaitFor(() => Text(host, "mBtnConnect") == "Connect"));
+                host.Click("mBtnConnect");
+                Assert.True(host.WaitFor(() => host.Text("mBtnConnect") == "Connect"));
                 Assert.True(Until(() => Established(27012) == 0));
             }
         }
@@ -93,10 +93,10 @@ namespace MI610ThirdEdition.Tests
             {
                 Assert.True(host.WaitFor(() => host.BoxTexts.Count == 1));
                 host.Ui(() => host.Field<Control>("cb_TCP_ip").Text = "127.0.0.1");
-                Click(host, "mBtnConnect");
+                host.Click("mBtnConnect");
                 Assert.True(host.WaitFor(() => host.BoxTexts.Count == 2));
                 Assert.Equal(new[] { "Connection Fail!", "Connection Fail!" }, host.BoxTexts);
-                Assert.Equal("Connect", Text(host, "mBtnConnect"));
+                Assert.Equal("Connect", host.Text("mBtnConnect"));
             }
         }
 
@@ -106,7 +106,7 @@ namespace MI610ThirdEdition.Tests
             using (new NetModuleProcess(27014))
             {
                 UiHost<TcpAssistantForm> host = Assistant("127.0.0.1", "27014");
-                Assert.True(host.WaitFor(() => Text(host, "mBtnConnect") == "DisConnect" && Established(27014) == 2));
+                Assert.True(host.WaitFor(() => host.Text("mBtnConnect") == "DisConnect" && Established(27014) == 2));
                 host.Dispose();
                 Assert.True(Until(() => Established(27014) == 0));
             }
@@ -137,9 +137,9 @@ namespace MI610ThirdEdition.Tests
                 {
                     for (int i = 1; i <= 2; i++)
                     {
-                        Click(host, "btn_GetIP");
-                        Assert.True(host.WaitFor(() => Text(host, "mTextShowData").Split('\n').Count(l => l.Trim() == "# Stop") == i));
-                        Assert.True(host.WaitFor(() => host.Field<Control>("btn_GetIP").Enabled && Text(host, "btn_GetIP") == "Search Device IP"));
+                        host.Click("btn_GetIP");
+                        Assert.True(host.WaitFor(() => host.Text("mTextShowData").Split('\n').Count(l => l.Trim() == "# Stop") == i));
+                        Assert.True(host.WaitFor(() => host.Field<Control>("btn_GetIP").Enabled && host.Text("btn_GetIP") == "Search Device IP"));
                     }
                 }
             }
@@ -150,11 +150,11 @@ namespace MI610ThirdEdition.Tests
         {
             using (UiHost<SerailportAssistantForm> host = new UiHost<SerailportAssistantForm>(() => new SerailportAssistantForm()))
             {
-                Assert.Equal("Not found", Text(host, "mComPort"));
-                Click(host, "mBtnOpenSerialport");
+                Assert.Equal("Not found", host.Text("mComPort"));
+                host.Click("mBtnOpenSerialport");
                 Assert.True(host.WaitFor(() => host.BoxTexts.Count == 1));
                 Assert.Equal("Open serialport failed!", host.BoxTexts[0]);
-                Assert.Equal("Open Serialport", Text(host, "mBtnOpenSerialport"));
+                Assert.Equal("Open Serialport", host.Text("mBtnOpenSerialport"));
             }
         }
 
@@ -197,20 +197,8 @@ namespace MI610ThirdEdition.Tests
             UiHost<TcpAssistantForm> host = new UiHost<TcpAssistantForm>(() => new TcpAssistantForm());
             host.Ui(() => host.Field<Control>("cb_TCP_ip").Text = ip);
             host.Ui(() => host.Field<Control>("mTextServerPort").Text = port);
-            Click(host, "mBtnConnect");
+            host.Click("mBtnConnect");
             return host;
-        }
-
-        private static void Click<T>(UiHost<T> host, string name) where T : Form
-        {
-            Button button = host.Field<Button>(name);
-            host.Post(() => button.PerformClick());
-        }
-
-        private static string Text<T>(UiHost<T> host, string name) where T : Form
-        {
-            Control control = host.Field<Control>(name);
-            return host.Ui(() => control.Text);
         }
 
         private static int Established(int port)

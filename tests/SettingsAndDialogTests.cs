@@ -56,25 +56,6 @@ namespace MI610ThirdEdition.Tests
             return (bool)Form1Run(host, "SetCurrentSystemSettings", settings);
         }
 
-        private static void Set<T>(UiHost<T> host, string name, string text) where T : Form
-        {
-            Control control = host.Field<Control>(name);
-            host.Ui(() => control.Text = text);
-        }
-
-        private static void Press<T>(UiHost<T> host, string name) where T : Form
-        {
-            Button button = host.Field<Button>(name);
-            host.Post(() => button.PerformClick());
-        }
-
-        private static void WaitLabel<T>(UiHost<T> host, string expected) where T : Form
-        {
-            Label label = host.Field<Label>("mLabStatus");
-            host.WaitFor(() => label.Text == expected);
-            Assert.Equal(expected, host.Ui(() => label.Text));
-        }
-
         // Every host closes the boxes of all threads, so a box over a dialog may be recorded by the main window's host.
         private static void WaitBox(Func<IEnumerable<string>> texts, string expected)
         {
@@ -246,11 +227,11 @@ namespace MI610ThirdEdition.Tests
                 host.ConnectUsb();
                 using (UiHost<UHFSetForm> set = new UiHost<UHFSetForm>(() => new UHFSetForm()))
                 {
-                    Set(set, "mTextReadInterValTime", "");
-                    Press(set, "mBtnOK");
+                    set.SetText("mTextReadInterValTime", "");
+                    set.Click("mBtnOK");
                     WaitBox(() => set.BoxTexts.Concat(host.BoxTexts), "Please input take away read interval time!");
-                    Set(set, "mTextReadInterValTime", "50");
-                    Press(set, "mBtnOK");
+                    set.SetText("mTextReadInterValTime", "50");
+                    set.Click("mBtnOK");
                     WaitBox(() => set.BoxTexts.Concat(host.BoxTexts), "Set Reader Invalid Time successful !");
                 }
                 host.Click("mBtnReadConfiger");
@@ -278,15 +259,15 @@ namespace MI610ThirdEdition.Tests
                 host.WaitStatus("Saved!");
                 using (UiHost<ReSetPwdForm> reset = new UiHost<ReSetPwdForm>(() => new ReSetPwdForm()))
                 {
-                    Press(reset, "btn_connect");
-                    WaitLabel(reset, "Connect Successful!");
-                    Set(reset, "txt_newAccount", "");
-                    Press(reset, "btn_changeKey");
-                    WaitLabel(reset, "New Account：Can not be empty");
-                    Set(reset, "txt_newAccount", "boss");
-                    Set(reset, "txt_newPwd", "secret");
-                    Press(reset, "btn_changeKey");
-                    WaitLabel(reset, "Successful operation");
+                    reset.Click("btn_connect");
+                    reset.WaitStatus("Connect Successful!");
+                    reset.SetText("txt_newAccount", "");
+                    reset.Click("btn_changeKey");
+                    reset.WaitStatus("New Account：Can not be empty");
+                    reset.SetText("txt_newAccount", "boss");
+                    reset.SetText("txt_newPwd", "secret");
+                    reset.Click("btn_changeKey");
+                    reset.WaitStatus("Successful operation");
                 }
                 host.Click("btn_disConnect");
                 host.WaitStatus("Disconnected!");
@@ -300,14 +281,14 @@ namespace MI610ThirdEdition.Tests
                 using (UiHost<ReSetPwdForm> reset = new UiHost<ReSetPwdForm>(() => new ReSetPwdForm()))
                 {
                     reset.Ui(() => reset.Field<ComboBox>("cb_connect_type").SelectedIndex = 2);
-                    Set(reset, "cb_TCP_ip", "127.0.0.1");
-                    Set(reset, "txt_TCP_port", "27001");
-                    Press(reset, "btn_connect");
-                    WaitLabel(reset, "Connect Successful!");
-                    Set(reset, "txt_newAccount", "admin");
-                    Set(reset, "txt_newPwd", "admin");
-                    Press(reset, "btn_changeKey");
-                    WaitLabel(reset, "Successful operation");
+                    reset.SetText("cb_TCP_ip", "127.0.0.1");
+                    reset.SetText("txt_TCP_port", "27001");
+                    reset.Click("btn_connect");
+                    reset.WaitStatus("Connect Successful!");
+                    reset.SetText("txt_newAccount", "admin");
+                    reset.SetText("txt_newPwd", "admin");
+                    reset.Click("btn_changeKey");
+                    reset.WaitStatus("Successful operation");
                 }
                 host.ConnectUsb();
                 host.Click("mBtnFactoryDefault");
@@ -322,7 +303,7 @@ namespace MI610ThirdEdition.Tests
             {
                 Assert.Equal("UHF Reader Configuration Tool", about.Ui(() => about.Field<Label>("mLabSoftwareName").Text));
                 Assert.Equal("Software Version: V3.0.0", about.Ui(() => about.Field<Label>("mLabVersion").Text));
-                Press(about, "mBtnOK");
+                about.Click("mBtnOK");
                 Assert.True(about.WaitFor(() => !about.Form.Visible));
             }
         }
@@ -337,20 +318,20 @@ namespace MI610ThirdEdition.Tests
                 host.ConnectUsb();
                 using (UiHost<UpgradeForm> upgrade = new UiHost<UpgradeForm>(() => new UpgradeForm()))
                 {
-                    Press(upgrade, "mBtnStart");
-                    WaitLabel(upgrade, "Please open bin file!");
+                    upgrade.Click("mBtnStart");
+                    upgrade.WaitStatus("Please open bin file!");
                     // Set as the open-file handler does after its dialog.
-                    Set(upgrade, "mTextFilePath", firmware);
-                    Press(upgrade, "mBtnStart");
-                    WaitLabel(upgrade, "Upgrade reader complete!");
+                    upgrade.SetText("mTextFilePath", firmware);
+                    upgrade.Click("mBtnStart");
+                    upgrade.WaitStatus("Upgrade reader complete!");
                 }
                 host.Click("btn_disConnect");
                 host.WaitStatus("Disconnected!");
                 using (UiHost<UpgradeForm> upgrade = new UiHost<UpgradeForm>(() => new UpgradeForm_4()))
                 {
-                    Set(upgrade, "mTextFilePath", firmware);
-                    Press(upgrade, "mBtnStart");
-                    WaitLabel(upgrade, "Upgrade rader failed!");
+                    upgrade.SetText("mTextFilePath", firmware);
+                    upgrade.Click("mBtnStart");
+                    upgrade.WaitStatus("Upgrade rader failed!");
                 }
             }
         }

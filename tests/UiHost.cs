@@ -97,13 +97,6 @@ namespace MI610ThirdEdition.Tests
             return (TField)typeof(T).GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
         }
 
-        /// <summary>Calls a private handler of the form on the UI thread.</summary>
-        public void Call(string method, params object[] args)
-        {
-            MethodInfo info = typeof(T).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
-            Ui(() => info.Invoke(Form, args));
-        }
-
         /// <summary>Calls a private method of the form on the calling thread and returns its result.</summary>
         public object CallResult(string method, params object[] args)
         {
