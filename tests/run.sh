@@ -6,7 +6,7 @@ cd "$(dirname "$0")/.."
 dotnet build tests/MI610ThirdEdition.Tests.csproj -nologo -v q || exit 1
 export RUNNER="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe"
 tests=$(awk '/public class /{c=$3} /\[(Fact|Theory)\]/{t=1} t && /public void /{sub(/\(.*/,"",$3); print "MI610ThirdEdition.Tests." c "." $3; t=0}' tests/*Tests.cs)
-xvfb-run -a bash -c '
+xvfb-run -a -s '-screen 0 1280x1024x24 -noreset' bash -c '
 total=0 errors=0 failed=0 skipped=0
 for t in '"$(echo $tests)"'; do
     out=$(mono "$RUNNER" tests/bin/Debug/net48/MI610ThirdEdition.Tests.dll -noshadow -method "$t" 2>&1)
