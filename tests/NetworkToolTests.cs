@@ -146,16 +146,38 @@ namespace MI610ThirdEdition.Tests
         }
 
         [Fact]
-        public void SerialAssistantListsNoPortAndFailsToOpen()
+        public void SerialAssistantPollsTheReaderUntilTheSecondClick()
         {
             using (UiHost<SerailportAssistantForm> host = new UiHost<SerailportAssistantForm>(() => new SerailportAssistantForm()))
             {
-                Assert.Equal("Not found", host.Text("mComPort"));
+                Assert.Equal("USB Serial Port (COM3)", host.Text("mComPort"));
                 host.Click("mBtnOpenSerialport");
-                Assert.True(host.WaitFor(() => host.BoxTexts.Count == 1));
-                Assert.Equal("Open serialport failed!", host.BoxTexts[0]);
-                Assert.Equal("Open Serialport", host.Text("mBtnOpenSerialport"));
+                Assert.True(host.WaitFor(() => Lines(host).Any(l => l.Contains("send->")) && Lines(host).Any(l => l.Contains("recv->"))));
+                host.Click("mBtnOpenSerialport");
+                Assert.True(host.WaitFor(() => host.Text("mBtnOpenSerialport") == "Open Serialport"));
+                Assert.Empty(host.BoxTexts);
             }
+        }
+
+        [Fact]
+        public void SerialAssistantInAutoWorkModeListsTheTagsTheReaderReads()
+        {
+            MainWindow.UseTags("000102030405060708090A0B");
+            using (UiHost<SerailportAssistantForm> host = new UiHost<SerailportAssistantForm>(() => new SerailportAssistantForm()))
+            {
+                RadioButton autoWork = host.Field<RadioButton>("mRBtnAutoWork");
+                host.Ui(() => autoWork.Checked = true);
+                host.Click("mBtnOpenSerialport");
+                Assert.True(host.WaitFor(() => Lines(host).Any(l => l.EndsWith("recv-> 00 01 02 03 04 05 06 07 08 09 0A 0B"))));
+                host.Click("mBtnOpenSerialport");
+                Assert.True(host.WaitFor(() => host.Text("mBtnOpenSerialport") == "Open Serialport"));
+            }
+        }
+
+        private static string[] Lines(UiHost<SerailportAssistantForm> host)
+        {
+            ListView list = host.Field<ListView>("mListView");
+            return list.Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
         }
 
         [Fact]

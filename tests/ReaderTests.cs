@@ -66,15 +66,17 @@ namespace MI610ThirdEdition.Tests
         }
 
         [Fact]
-        public void ConnectOverRs485ReportsThatNoSerialPortOpens()
+        public void ConnectOverRs485OnTheListedPortLogsIn()
         {
             using (UiHost<Form1> host = MainWindow.Open())
             {
+                Assert.Equal("USB Serial Port (COM3)", host.Text("cb_rs485_port"));
                 host.Select("cb_connect_type", 1);
                 host.SetText("txt_account", "admin");
                 host.SetText("txt_pwd", "admin");
                 host.Click("btn_connect");
-                host.WaitBox("Open serialport failed!");
+                host.WaitStatus("Connect Successful!");
+                Assert.Equal("V1.05", host.Text("mLabFirVersion"));
             }
         }
 

@@ -248,7 +248,7 @@ namespace MI610ThirdEdition.Tests
         }
 
         [Fact]
-        public void ResetAdminWithoutLoginOverUsbOrTcpChangesTheLogin()
+        public void ResetAdminWithoutLoginOverUsbRs485OrTcpChangesTheLogin()
         {
             using (UiHost<Form1> host = MainWindow.Open())
             {
@@ -274,6 +274,24 @@ namespace MI610ThirdEdition.Tests
                 host.Click("btn_connect");
                 host.WaitStatus("Account or password fail");
                 host.ConnectUsb("boss", "secret");
+                host.Click("btn_disConnect");
+                host.WaitStatus("Disconnected!");
+
+                using (UiHost<ReSetPwdForm> reset = new UiHost<ReSetPwdForm>(() => new ReSetPwdForm()))
+                {
+                    // The port list fills on the list's MouseClick, which Mono's ComboBox does not raise.
+                    ComboBox port = reset.Field<ComboBox>("cb_rs485_port");
+                    reset.Ui(() => reset.Field<ComboBox>("cb_connect_type").SelectedIndex = 1);
+                    reset.Ui(() => typeof(Control).GetMethod("OnMouseClick", Any).Invoke(port, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) }));
+                    Assert.Equal("COM3", reset.Text("cb_rs485_port"));
+                    reset.Click("btn_connect");
+                    reset.WaitStatus("Connect Successful!");
+                    reset.SetText("txt_newAccount", "chief");
+                    reset.SetText("txt_newPwd", "pw");
+                    reset.Click("btn_changeKey");
+                    reset.WaitStatus("Successful operation");
+                }
+                host.ConnectUsb("chief", "pw");
                 host.Click("btn_disConnect");
                 host.WaitStatus("Disconnected!");
 

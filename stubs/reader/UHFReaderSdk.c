@@ -905,10 +905,13 @@ int UHFGetSetReaderTCPModeCommand(uint8_t addr, uint8_t mode, uint8_t *cmd, int3
     return OK;
 }
 
-/* With no real traffic on the simulated serial link, the display assistant waits a little and has no data. */
+/* In auto-work mode the reader puts on its RS485 line what it reads: after a short wait, each call gives the EPC
+   bytes of one tag in its field, taking the tags in turn. With no tags there is no data. */
 uint32_t SerialportAssistant(uint8_t *data, int32_t *dataLen, uint32_t bufLen)
 {
-    int up;
+    static uint8_t infos[33 * 64];
+    static int next;
+    int up, n;
     pthread_mutex_lock(&mu);
     up = linkUp();
     pthread_mutex_unlock(&mu);
@@ -920,7 +923,16 @@ uint32_t SerialportAssistant(uint8_t *data, int32_t *dataLen, uint32_t bufLen)
     {
         usleep(10000);
     }
+    pthread_mutex_lock(&mu);
+    n = scanTags(infos, 64);
     *dataLen = 0;
+    if (n > 0)
+    {
+        uint8_t *tag = infos + 33 * (next++ % n);
+        *dataLen = tag[0] < bufLen ? tag[0] : (int32_t)bufLen;
+        memcpy(data, tag + 1, *dataLen);
+    }
+    pthread_mutex_unlock(&mu);
     return OK;
 }
 
