@@ -61,8 +61,7 @@ namespace System.Management
     {
         internal ManagementBaseObject(string name)
         {
-            Properties = new PropertyDataCollection();
-            Properties.Add(new PropertyData("Name", name));
+            Properties = new PropertyDataCollection(new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase) { { "Name", name } });
         }
 
         public PropertyDataCollection Properties { get; private set; }
@@ -70,29 +69,26 @@ namespace System.Management
 
     public class PropertyDataCollection
     {
-        private readonly Dictionary<string, PropertyData> mProperties = new Dictionary<string, PropertyData>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, object> mValues;
+
+        internal PropertyDataCollection(Dictionary<string, object> values)
+        {
+            mValues = values;
+        }
 
         /// <summary>A property the entity does not have throws, as WMI's "not found" does.</summary>
         public PropertyData this[string propertyName]
         {
-            get { return mProperties[propertyName]; }
-        }
-
-        internal void Add(PropertyData property)
-        {
-            mProperties.Add(property.Name, property);
+            get { return new PropertyData(mValues[propertyName]); }
         }
     }
 
     public class PropertyData
     {
-        internal PropertyData(string name, object value)
+        internal PropertyData(object value)
         {
-            Name = name;
             Value = value;
         }
-
-        internal string Name { get; private set; }
 
         public object Value { get; private set; }
     }
