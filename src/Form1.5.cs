@@ -124,7 +124,8 @@ namespace MI610ThirdEdition
       
             WriteLogcat(0, " ");
             // These flags keep a read from starting while a connect, a save or another read is
-            // running. A read that is refused returns without any message.
+            // running. A read that is refused returns without any message. The read flag is set
+            // under the same lock, so a second click cannot pass before the thread starts.
             lock (mLockObject)
 			{
 				//Check Connection 检查 是否正在建立连接 
@@ -133,6 +134,7 @@ namespace MI610ThirdEdition
 				if (mIsSaveing) return;
 				//检查操作是否已完成 
 				if (mIsReadding) return;
+				mIsReadding = true;
 			}
 			// The read runs on its own thread so the blocking device call does not freeze the UI.
 			// ShowEpc moves the list update back to the UI thread.
@@ -146,13 +148,6 @@ namespace MI610ThirdEdition
 		/// </summary>
 		private void ReadTagThread()
 		{
-            // Lock object operate mutex 
-			lock (mLockObject)
-			{
-				// The flag is set inside the worker thread, not in the click handler.
-				mIsReadding = true;
-			}
-
 			byte[] epcByte = null;
 			byte epcLength = 0;
 		    int length = 0;
@@ -272,54 +267,60 @@ namespace MI610ThirdEdition
                     // each row added.
                     mListView.Items.Clear();
                     mListView.BeginUpdate();
-                    foreach (KeyValuePair<string, EpcBean> pair in mEpcList)
+                    try
                     {
-                        element = pair.Value;
-                        if (element != null)
+                        foreach (KeyValuePair<string, EpcBean> pair in mEpcList)
                         {
-                            ListViewItem li = new ListViewItem();
-                            li.Text = (i + 1).ToString();
+                            element = pair.Value;
+                            if (element != null)
+                            {
+                                ListViewItem li = new ListViewItem();
+                                li.Text = (i + 1).ToString();
                     
-                            // mode 0 shows decimal card numbers and mode 1 shows bytes as
-                            // space-separated hex.
-                            byte mode = 0;
-                            //现在选择的是否是显示十六进制的模式
-                            if (rb_Hex.Checked)
-                            {
-                                mode = 1;
-                            }
-                            // The card number column follows the chosen output path: Wiegand
-                            // settings when rb_WG is checked, otherwise the RS485 length, start
-                            // byte and direction.
-                            if (rb_WG.Checked)
-                            {
-                                li.SubItems.Add(EpcToString_WG(element.epc, mComWgMode.SelectedIndex, mComStartBytes.SelectedIndex, mRBtnInvertedOutput.Checked, mode));
-                            }
-                            else
-                            {
-                                // The RS485 length list starts at 3, so the selected index plus 3
-                                // is the byte count. Example: index 2 gives 5 bytes.
-                                li.SubItems.Add(EpcToString_RS485(element.epc, mComRS485OutputLength.SelectedIndex + 3, mComRS485StartByte.SelectedIndex, mRBtnRS485InvertedOutput.Checked, mode));
-                            }
+                                // mode 0 shows decimal card numbers and mode 1 shows bytes as
+                                // space-separated hex.
+                                byte mode = 0;
+                                //现在选择的是否是显示十六进制的模式
+                                if (rb_Hex.Checked)
+                                {
+                                    mode = 1;
+                                }
+                                // The card number column follows the chosen output path: Wiegand
+                                // settings when rb_WG is checked, otherwise the RS485 length, start
+                                // byte and direction.
+                                if (rb_WG.Checked)
+                                {
+                                    li.SubItems.Add(EpcToString_WG(element.epc, mComWgMode.SelectedIndex, mComStartBytes.SelectedIndex, mRBtnInvertedOutput.Checked, mode));
+                                }
+                                else
+                                {
+                                    // The RS485 length list starts at 3, so the selected index plus 3
+                                    // is the byte count. Example: index 2 gives 5 bytes.
+                                    li.SubItems.Add(EpcToString_RS485(element.epc, mComRS485OutputLength.SelectedIndex + 3, mComRS485StartByte.SelectedIndex, mRBtnRS485InvertedOutput.Checked, mode));
+                                }
 
-                            li.SubItems.Add(element.count.ToString());
-                            li.SubItems.Add(element.epc.Length.ToString());
-                            if (mode == 0)
-                            {
-                                // The EPC data column uses the full EPC, not the slice that the
-                                // card number column shows.
-                                li.SubItems.Add(ByteBarrayToBigInteger_big(element.epc).ToString());
+                                li.SubItems.Add(element.count.ToString());
+                                li.SubItems.Add(element.epc.Length.ToString());
+                                if (mode == 0)
+                                {
+                                    // The EPC data column uses the full EPC, not the slice that the
+                                    // card number column shows.
+                                    li.SubItems.Add(ByteBarrayToBigInteger_big(element.epc).ToString());
+                                }
+                                else
+                                {
+                                    li.SubItems.Add(BitConverter.ToString(element.epc, 0, element.epc.Length).Replace('-', ' '));
+                                }
+                                mListView.Items.Add(li);
+                                mListView.Items[mListView.Items.Count - 1].EnsureVisible();
+                                i++;
                             }
-                            else
-                            {
-                                li.SubItems.Add(BitConverter.ToString(element.epc, 0, element.epc.Length).Replace('-', ' '));
-                            }
-                            mListView.Items.Add(li);
-                            mListView.Items[mListView.Items.Count - 1].EnsureVisible();
-                            i++;
                         }
                     }
-                    mListView.EndUpdate();
+                    finally
+                    {
+                        mListView.EndUpdate();
+                    }
                 }
 
             }
@@ -374,9 +375,9 @@ namespace MI610ThirdEdition
                     return "epc error";
             }
 
-            // Only the length is checked against the EPC, not the start byte plus the length.
-            // Example: a 12-byte EPC with start byte 9 and length 3 takes bytes 9 to 11.
-            if (outputLength > epc.Length)
+            // The slice must end inside the EPC. Example: a 12-byte EPC with start byte 9 and
+            // length 3 takes bytes 9 to 11.
+            if (startByte + outputLength > epc.Length)
             {
                 return "epc error";
             }
@@ -433,7 +434,7 @@ namespace MI610ThirdEdition
 
             // The same slice, reverse and format rules as the Wiegand path apply, but the length
             // is passed in directly instead of coming from a mode index.
-            if (outputLength > epc.Length)
+            if (startByte + outputLength > epc.Length)
             {
                 return "epc error";
             }

@@ -21,15 +21,25 @@ namespace MI610ThirdEdition.Tests
         [Fact]
         public void ReadTagsListsEachTagAndCountsEveryRead()
         {
-            MainWindow.UseTags("000102030405060708090A0B", "E2000017221101441890ABCD");
+            MainWindow.UseTags("000102030405060708090A0B", "E2000017221101441890ABCD", "1122334455667788");
             using (UiHost<Form1> host = MainWindow.Open())
             {
                 host.ConnectUsb();
                 ReadTags(host, "Success!");
                 Assert.Equal(new[] { "1", "592395", "1", "12", "1218426182456967898401291" }, Row(host, 0));
                 Assert.Equal("2", Row(host, 1)[0]);
+                // The 8-byte EPC ends before start byte 9 and its 3 bytes, in either output.
+                Assert.Equal("epc error", Row(host, 2)[1]);
+                host.Check("rb_485");
                 ReadTags(host, "Success!");
                 Assert.Equal("2", Row(host, 0)[2]);
+                Assert.Equal("epc error", Row(host, 2)[1]);
+
+                // A second click while the read runs starts no second read.
+                host.MouseUp("mBtnReadTag");
+                ReadTags(host, "Success!");
+                System.Threading.Thread.Sleep(500);
+                Assert.Equal("3", Row(host, 0)[2]);
 
                 MainWindow.UseTags();
                 ReadTags(host, "No tag!");
