@@ -39,9 +39,9 @@ namespace MI610ThirdEdition
 
                     if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
                     {
-                        if (mReadUHFConfigerBean.area == ProtocoHelper.READ_AREA_M610_CHINA)
+                        if (mReadUHFConfigerBean.area == ProtocoHelper.READ_AREA_M610_EUROPE)
                         {
-                            // For the China band the device reports channel counts; a start or
+                            // For the Europe band the device reports channel counts; a start or
                             // quantity above 8 cannot fit the seven-entry list built in
                             // OnSetM610Frequency, so the load is aborted here.
                             if (mReadUHFConfigerBean.freqQuality > 8 || mReadUHFConfigerBean.startFreq > 8)
@@ -392,13 +392,13 @@ namespace MI610ThirdEdition
                     baseFreq = 920.125;
                     break;
                 case ProtocoHelper.READ_AREA_M610_EUROPE:
-                    baseFreq = 840.125;
+                    baseFreq = 865.1;
                     break;
                 case ProtocoHelper.READ_AREA_M610_USA:
                     baseFreq = 902.25;
                     break;
                 case ProtocoHelper.READ_AREA_M610_CHINA:
-                    baseFreq = 865.1;
+                    baseFreq = 840.125;
                     break;
                 case ProtocoHelper.READ_AREA_M610_KOREA:
                     baseFreq = 917.1;
@@ -599,9 +599,9 @@ namespace MI610ThirdEdition
 
                 case 2:
                     {
-                        // This branch uses country 0 and passes freqQuantity - 1 and startFreq - 1
-                        // through in that order.
-                        OnCbnSetFre(0, freqQuantity - 1, startFreq - 1);
+                        // This branch uses country 0; the 1-based start and end channels become
+                        // the 0-based start and end indexes, as for module type 2.
+                        OnCbnSetFre(0, startFreq - 1, freqQuantity - 1);
                         break;
                     }
             }

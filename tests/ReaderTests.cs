@@ -1,5 +1,7 @@
 using System.Windows.Forms;
+using MI610ThirdEdition.Bean;
 using MI610ThirdEdition.Configer;
+using MI610ThirdEdition.Helper;
 using Xunit;
 
 namespace MI610ThirdEdition.Tests
@@ -192,10 +194,10 @@ namespace MI610ThirdEdition.Tests
                 Assert.Equal("903000", host.Text("mComStartFreq"));
                 Assert.Equal("905000", host.Text("mComEndFreq"));
 
-                // The 865 MHz band, as a settings file brings it in: channels 1 to 5 show as
-                // 865500 to 867000 and go out again as the same channels.
+                // The 865 MHz band of Europe, as a settings file brings it in: channels 1 to 5
+                // show as 865500 to 867000 and go out again as the same channels.
                 ReaderSettings settings = host.Ui(() => (ReaderSettings)host.CallResult("GetCurrentSystemSettings"));
-                settings.Area = "3";
+                settings.Area = ProtocoHelper.READ_AREA_M610_EUROPE.ToString();
                 settings.FreqSpace = "2";
                 settings.StartFreq = "1";
                 settings.FreqQuality = "5";
@@ -205,6 +207,20 @@ namespace MI610ThirdEdition.Tests
                 ReaderSettings again = host.Ui(() => (ReaderSettings)host.CallResult("GetCurrentSystemSettings"));
                 Assert.Equal("1", again.StartFreq);
                 Assert.Equal("5", again.FreqQuality);
+
+                // A module of another type that reports reader type 2 and channels 2 to 5, which
+                // the stand-in cannot be: its start and end channels are selected as stored.
+                UHFConfigerBean bean = host.Get<UHFConfigerBean>("mReadUHFConfigerBean");
+                host.Ui(() =>
+                {
+                    bean.moduleType = 0;
+                    bean.readerType = 2;
+                    bean.startFreq = 2;
+                    bean.freqQuality = 5;
+                    host.CallResult("DisposeReaderFrequense");
+                });
+                Assert.Equal("02--920375", host.Text("mComStartFreq"));
+                Assert.Equal("05--921125", host.Text("mComEndFreq"));
 
                 host.Click("btn_disConnect");
                 host.WaitStatus("Disconnected!");

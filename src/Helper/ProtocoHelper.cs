@@ -47,9 +47,9 @@ namespace MI610ThirdEdition.Helper
         public const byte MODULE_IM300 = 0x02;
         public const byte MODULE_M610_THIRD_GENERATION = 0x03;
         public const byte READ_AREA_M610_AUSTRALIA = 0x05;
-        public const byte READ_AREA_M610_EUROPE = 0x01;
+        public const byte READ_AREA_M610_EUROPE = 0x03;
         public const byte READ_AREA_M610_USA = 0x02;
-        public const byte READ_AREA_M610_CHINA = 0x03;
+        public const byte READ_AREA_M610_CHINA = 0x01;
         public const byte READ_AREA_M610_KOREA = 0x04;
         public const int NORMAL_ACCESS_CONTROL = 0;
         public const int READER_FREQENCY_TABLE_FREQ_MIN_800M = 865000;
