@@ -762,8 +762,9 @@ namespace MI610ThirdEdition
 
             //设备断开连接
             Byte readerType = 0;
-            // Mode byte 0x00 is the same call the Disconnect button uses.
+            // Mode byte 0x00 and the exit after it are the same calls the Disconnect button uses.
             ProtocoHelper.HandShakeConnect(mAddr, (Byte)0x00, ref readerType, ref mKey[0]);
+            ProtocoHelper.DeviceExitCommunicate2();
             // The short pause comes before the close animation runs.
             Thread.Sleep(30);
 

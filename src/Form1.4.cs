@@ -700,10 +700,9 @@ namespace MI610ThirdEdition
                     for (int i = 0; i < 15; i++)
                     {
                         Thread.Sleep(100);
-                        // This retry wait is cut short by mIsConnecting, not mIsSaveing. During a
-                        // save that is not also connecting, the wait ends after the first 100 ms
-                        // and the method returns false.
-                        if (mIsConnecting == false)
+                        // The retry wait is cut short only when neither the connect nor the save
+                        // that called this check is still running.
+                        if (mIsConnecting == false && mIsSaveing == false)
                         {
                             return false;
                         }
