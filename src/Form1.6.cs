@@ -923,9 +923,15 @@ namespace MI610ThirdEdition
                     return false;
                 }
                 // Progress advances by the count the reader returned, not the count requested, so
-                // a short reply is asked for again from the new offset.
+                // a short reply is asked for again from the new offset. A reply with no users
+                // means the reader has no more, for example after a delete: keep what came.
                 Array.Copy(bytes2, 0, bytes, large * 4, length * 4);
                 large += length;
+                if (length == 0)
+                {
+                    Array.Resize(ref bytes, large * 4);
+                    break;
+                }
 
                 lock (mLockObject)
                 {
@@ -989,6 +995,12 @@ namespace MI610ThirdEdition
                     }
                     Array.Copy(bytes2, 0, bytes, large * 4, length * 4);
                     large += length;
+                    // A reply with no users means the reader has no more: write what came.
+                    if (length == 0)
+                    {
+                        Array.Resize(ref bytes, large * 4);
+                        break;
+                    }
 
                     // Cancellation is checked here through mIsExportUser, which is different from
                     // the flag the synchronous overload checks.

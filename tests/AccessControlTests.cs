@@ -191,6 +191,14 @@ namespace MI610ThirdEdition.Tests
                 AfterDialog(host, "mPath_save", path, "mIsExportUser", "ExportUsers");
                 host.WaitStatus(OK + " : 120");
                 Assert.Equal(new[] { "USER" }.Concat(Numbers(3001, 120)), Column(path, 0));
+
+                // Delete all, pressed while an export runs: the export ends with the users it got.
+                StoreUsers(3121, 9880);
+                new Thread(() => { Thread.Sleep(1000); host.Click("btn_delete_all"); }).Start();
+                AfterDialog(host, "mPath_save", path, "mIsExportUser", "ExportUsers");
+                int written = int.Parse(host.Status().Substring((OK + " : ").Length));
+                Assert.InRange(written, 1, 9999);
+                Assert.Equal(new[] { "USER" }.Concat(Numbers(3001, written)), Column(path, 0));
             }
         }
 
