@@ -343,9 +343,12 @@ namespace MI610ThirdEdition
                     udpClient = null;
                 }
 
-                this.btn_GetIP.Enabled = true;
-                this.btn_GetIP.Text = MulitLanguages.btn_GetIP;
-                this.btn_GetIP.ForeColor = Color.Black;
+                RunOnUiThread(() =>
+                {
+                    this.btn_GetIP.Enabled = true;
+                    this.btn_GetIP.Text = MulitLanguages.btn_GetIP;
+                    this.btn_GetIP.ForeColor = Color.Black;
+                });
             }
         }
         /// <summary>
@@ -390,20 +393,25 @@ namespace MI610ThirdEdition
                     // 0xD2 and 0x04 give 4 × 256 + 210 = 1234.
                     string devicePort = ((response[174] * 256 + response[173]).ToString());
 
-                    int index = model_IP_Port.Keys.ToList().FindIndex(x => x == deviceIP);
-                    if (index == -1)
+                    // The list and the combo box are the UI thread's, which also clears the list
+                    // when a search starts, so each reply is added there.
+                    RunOnUiThread(() =>
                     {
-                        model_IP_Port.Add(deviceIP, devicePort);
-
-                        if (model_IP_Port.Count > 0)
+                        int index = model_IP_Port.Keys.ToList().FindIndex(x => x == deviceIP);
+                        if (index == -1)
                         {
-                            cb_TCP_ip.Items.Clear();
-                            cb_TCP_ip.Items.AddRange(model_IP_Port.Keys.ToArray());
-                            // Selecting index 0 raises cb_TCP_ip_SelectedIndexChanged, which fills
-                            // the port box from model_IP_Port.
-                            cb_TCP_ip.SelectedIndex = 0;
+                            model_IP_Port.Add(deviceIP, devicePort);
+
+                            if (model_IP_Port.Count > 0)
+                            {
+                                cb_TCP_ip.Items.Clear();
+                                cb_TCP_ip.Items.AddRange(model_IP_Port.Keys.ToArray());
+                                // Selecting index 0 raises cb_TCP_ip_SelectedIndexChanged, which fills
+                                // the port box from model_IP_Port.
+                                cb_TCP_ip.SelectedIndex = 0;
+                            }
                         }
-                    }
+                    });
                 }
                 return;
             }
@@ -420,9 +428,12 @@ namespace MI610ThirdEdition
                     udpClient = null;
                 }
 
-                this.btn_GetIP.Enabled = true;
-                this.btn_GetIP.Text = MulitLanguages.btn_GetIP;
-                this.btn_GetIP.ForeColor = Color.Black;
+                RunOnUiThread(() =>
+                {
+                    this.btn_GetIP.Enabled = true;
+                    this.btn_GetIP.Text = MulitLanguages.btn_GetIP;
+                    this.btn_GetIP.ForeColor = Color.Black;
+                });
             }
         }
 
@@ -846,6 +857,21 @@ namespace MI610ThirdEdition
             else
             {
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// Runs a worker's change to the controls on the UI thread, without waiting for it. Once
+        /// the form is closing the change is dropped, as WriteLogcat drops its text.
+        /// </summary>
+        private void RunOnUiThread(MethodInvoker change)
+        {
+            lock (mLockObject)
+            {
+                if (!mIsClosing)
+                {
+                    BeginInvoke(change);
+                }
             }
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -96,6 +97,32 @@ namespace MI610ThirdEdition.Tests
                 System.Threading.Thread.Sleep(50);
             }
             Assert.Contains(host.BoxTexts, t => t != null && t.Contains(expected));
+        }
+
+        /// <summary>From now on, lists the named controls each time their Text or Enabled changes off the form's thread.</summary>
+        public static List<string> OffUiThread(this UiHost<Form1> host, params string[] names)
+        {
+            List<string> changed = new List<string>();
+            foreach (string name in names)
+            {
+                Control control = host.Field<Control>(name);
+                EventHandler note = (s, e) =>
+                {
+                    if (control.InvokeRequired)
+                    {
+                        lock (changed)
+                        {
+                            changed.Add(name);
+                        }
+                    }
+                };
+                host.Ui(() =>
+                {
+                    control.TextChanged += note;
+                    control.EnabledChanged += note;
+                });
+            }
+            return changed;
         }
 
         /// <summary>Logs in over USB with the given account and waits for the result.</summary>

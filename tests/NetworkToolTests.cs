@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.NetworkInformation;
@@ -29,6 +30,7 @@ namespace MI610ThirdEdition.Tests
                 host.Select("cb_connect_type", 2);
                 host.SetText("cb_TCP_ip", "");
                 host.SetText("txt_TCP_port", "");
+                List<string> offUi = host.OffUiThread("cb_TCP_ip", "txt_TCP_port", "btn_GetIP");
                 host.Click("btn_GetIP");
                 Assert.True(host.WaitFor(() => host.Text("cb_TCP_ip") == "127.0.0.1" && host.Text("txt_TCP_port") == "27011"));
                 // Left alone, the search ends after 10 s.
@@ -39,6 +41,7 @@ namespace MI610ThirdEdition.Tests
                 host.WaitStatus("Searching...");
                 host.Click("btn_GetIP");
                 Assert.True(host.WaitFor(() => find.Enabled && find.Text == "Search Device IP", 5000));
+                Assert.Empty(offUi);
 
                 host.SetText("txt_account", "admin");
                 host.SetText("txt_pwd", "admin");
