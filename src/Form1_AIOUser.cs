@@ -200,7 +200,7 @@ namespace MI610ThirdEdition
             byte ui8ReadCount = 0;
             byte ui8RealCount = 0;
             ushort ui16Total = 0;
-            btn_queryUser.Enabled = false;
+            RunOnUiThread(() => btn_queryUser.Enabled = false);
             while (ui16Count - ui16Total > 0)
             {
                 // Up to 50 users per request: 50 × 4 = 200 bytes fits dataUsers. A batch of 64
@@ -220,7 +220,7 @@ namespace MI610ThirdEdition
                 if (iRe != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     WriteLogcat(iRe, MulitLanguages.MESSAGE_AIO_Fail);
-                    btn_queryUser.Enabled = true;
+                    RunOnUiThread(() => btn_queryUser.Enabled = true);
                     return;
                 }
 
@@ -246,10 +246,10 @@ namespace MI610ThirdEdition
                 }
             }
 
-            txt_queryUser.Text = sb.ToString();
+            RunOnUiThread(() => txt_queryUser.Text = sb.ToString());
 
             WriteLogcat(0, MulitLanguages.MESSAGE_AIO_Success + " : " + ui16Count.ToString());
-            btn_queryUser.Enabled = true;
+            RunOnUiThread(() => btn_queryUser.Enabled = true);
         }
 
         private void btn_restart_Click(object sender, EventArgs e)

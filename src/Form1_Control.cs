@@ -81,7 +81,7 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Exports every stored record, starting at offset 0, to mPath_save. Cancelling, a read
         /// failure or an Excel failure each end without a success log. The finally block always
-        /// restores the button and clears mIsExportRecord.
+        /// clears mIsExportRecord and has the UI thread restore the button.
         /// </summary>
         private void ExportRecord2()
         {
@@ -170,8 +170,11 @@ namespace MI610ThirdEdition
             finally
             {
                 mIsExportRecord = false;
-                btn_exportLog.Enabled = true;
-                btn_exportLog.Text = MulitLanguages.btn_exportLog;
+                RunOnUiThread(() =>
+                {
+                    btn_exportLog.Enabled = true;
+                    btn_exportLog.Text = MulitLanguages.btn_exportLog;
+                });
             }
         }
 

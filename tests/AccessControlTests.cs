@@ -63,6 +63,7 @@ namespace MI610ThirdEdition.Tests
         {
             using (UiHost<Form1> host = Connect())
             {
+                List<string> offUi = host.OffUiThread("btn_queryUser", "txt_queryUser");
                 host.SetText("txt_offset_queryUser", "0");
                 host.SetText("txt_count_queryUser", "10");
                 Press(host, "btn_queryUser", OK + " : 0");
@@ -78,6 +79,8 @@ namespace MI610ThirdEdition.Tests
                 host.SetText("txt_count_queryUser", "50");
                 Press(host, "btn_queryUser", OK + " : 20");
                 Assert.Equal(Numbers(1101, 20), Split(host.Text("txt_queryUser"), '、'));
+                Assert.True(host.WaitFor(() => host.Get<Button>("btn_queryUser").Enabled));
+                Assert.Empty(offUi);
             }
         }
 
@@ -145,8 +148,13 @@ namespace MI610ThirdEdition.Tests
                 StoreUsers(4321, 1);
                 OpenDoor(host, "4321", 21);
                 string path = Path.Combine(mDir, "Record.xlsx");
+                Button export = host.Get<Button>("btn_exportLog");
+                host.Ui(() => export.Enabled = false);
+                List<string> offUi = host.OffUiThread("btn_exportLog");
                 AfterDialog(host, "mPath_save", path, "mIsExportRecord", "ExportRecord2");
                 host.WaitStatus(OK + " : 21");
+                Assert.True(host.WaitFor(() => export.Enabled && export.Text == "Export"));
+                Assert.Empty(offUi);
                 Assert.Equal(new[] { "UID" }.Concat(Enumerable.Repeat("4321", 21)), Column(path, 0));
                 Assert.Equal("Number", Column(path, 1)[0]);
             }
