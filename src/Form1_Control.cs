@@ -81,7 +81,7 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Exports every stored record, starting at offset 0, to mPath_save. Cancelling, a read
         /// failure or an Excel failure each end without a success log. The finally block always
-        /// restores the button and clears mIsExportRecord.
+        /// clears mIsExportRecord and has the UI thread restore the button.
         /// </summary>
         private void ExportRecord2()
         {
@@ -170,8 +170,11 @@ namespace MI610ThirdEdition
             finally
             {
                 mIsExportRecord = false;
-                btn_exportLog.Enabled = true;
-                btn_exportLog.Text = MulitLanguages.btn_exportLog;
+                RunOnUiThread(() =>
+                {
+                    btn_exportLog.Enabled = true;
+                    btn_exportLog.Text = MulitLanguages.btn_exportLog;
+                });
             }
         }
 
@@ -304,8 +307,6 @@ namespace MI610ThirdEdition
             0x02, 0x84, 0xc2, 0xe4, 0xa8, 0xe4, 0x43
                 };
 
-                mIsFinding = true;
-
                 // The receive thread shares this same client. Closing it in the finally block ends
                 // that thread's blocking Receive with an exception.
                 Thread thread = new Thread(RecvThread);
@@ -343,9 +344,12 @@ namespace MI610ThirdEdition
                     udpClient = null;
                 }
 
-                this.btn_GetIP.Enabled = true;
-                this.btn_GetIP.Text = MulitLanguages.btn_GetIP;
-                this.btn_GetIP.ForeColor = Color.Black;
+                RunOnUiThread(() =>
+                {
+                    this.btn_GetIP.Enabled = true;
+                    this.btn_GetIP.Text = MulitLanguages.btn_GetIP;
+                    this.btn_GetIP.ForeColor = Color.Black;
+                });
             }
         }
         /// <summary>
@@ -390,20 +394,25 @@ namespace MI610ThirdEdition
                     // 0xD2 and 0x04 give 4 × 256 + 210 = 1234.
                     string devicePort = ((response[174] * 256 + response[173]).ToString());
 
-                    int index = model_IP_Port.Keys.ToList().FindIndex(x => x == deviceIP);
-                    if (index == -1)
+                    // The list and the combo box are the UI thread's, which also clears the list
+                    // when a search starts, so each reply is added there.
+                    RunOnUiThread(() =>
                     {
-                        model_IP_Port.Add(deviceIP, devicePort);
-
-                        if (model_IP_Port.Count > 0)
+                        int index = model_IP_Port.Keys.ToList().FindIndex(x => x == deviceIP);
+                        if (index == -1)
                         {
-                            cb_TCP_ip.Items.Clear();
-                            cb_TCP_ip.Items.AddRange(model_IP_Port.Keys.ToArray());
-                            // Selecting index 0 raises cb_TCP_ip_SelectedIndexChanged, which fills
-                            // the port box from model_IP_Port.
-                            cb_TCP_ip.SelectedIndex = 0;
+                            model_IP_Port.Add(deviceIP, devicePort);
+
+                            if (model_IP_Port.Count > 0)
+                            {
+                                cb_TCP_ip.Items.Clear();
+                                cb_TCP_ip.Items.AddRange(model_IP_Port.Keys.ToArray());
+                                // Selecting index 0 raises cb_TCP_ip_SelectedIndexChanged, which fills
+                                // the port box from model_IP_Port.
+                                cb_TCP_ip.SelectedIndex = 0;
+                            }
                         }
-                    }
+                    });
                 }
                 return;
             }
@@ -420,9 +429,12 @@ namespace MI610ThirdEdition
                     udpClient = null;
                 }
 
-                this.btn_GetIP.Enabled = true;
-                this.btn_GetIP.Text = MulitLanguages.btn_GetIP;
-                this.btn_GetIP.ForeColor = Color.Black;
+                RunOnUiThread(() =>
+                {
+                    this.btn_GetIP.Enabled = true;
+                    this.btn_GetIP.Text = MulitLanguages.btn_GetIP;
+                    this.btn_GetIP.ForeColor = Color.Black;
+                });
             }
         }
 
@@ -846,6 +858,21 @@ namespace MI610ThirdEdition
             else
             {
                 return false;
+            }
+        }
+
+        /// <summary>
+        /// Runs a worker's change to the controls on the UI thread, without waiting for it. Once
+        /// the form is closing the change is dropped, as WriteLogcat drops its text.
+        /// </summary>
+        private void RunOnUiThread(MethodInvoker change)
+        {
+            lock (mLockObject)
+            {
+                if (!mIsClosing)
+                {
+                    BeginInvoke(change);
+                }
             }
         }
 
