@@ -307,6 +307,8 @@ namespace MI610ThirdEdition
             0x02, 0x84, 0xc2, 0xe4, 0xa8, 0xe4, 0x43
                 };
 
+                mIsFinding = true;
+
                 // The receive thread shares this same client. Closing it in the finally block ends
                 // that thread's blocking Receive with an exception.
                 Thread thread = new Thread(RecvThread);
