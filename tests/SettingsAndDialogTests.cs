@@ -301,8 +301,11 @@ namespace MI610ThirdEdition.Tests
                     reset.Ui(() => reset.Field<ComboBox>("cb_connect_type").SelectedIndex = 2);
                     reset.SetText("cb_TCP_ip", "127.0.0.1");
                     reset.SetText("txt_TCP_port", "27001");
+                    // The TCP connect runs on a worker: Windows Forms' own check finds any control it touches.
+                    Control.CheckForIllegalCrossThreadCalls = true;
                     reset.Click("btn_connect");
                     reset.WaitStatus("Connect Successful!");
+                    Control.CheckForIllegalCrossThreadCalls = false;
                     reset.SetText("txt_newAccount", "admin");
                     reset.SetText("txt_newPwd", "admin");
                     reset.Click("btn_changeKey");

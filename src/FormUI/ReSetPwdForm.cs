@@ -46,6 +46,12 @@ namespace MI610ThirdEdition.FormUI
             // Exceptions are swallowed so a failed status update never aborts the calling handler.
             try
             {
+                // The TCP worker's calls run on the UI thread, which owns the label.
+                if (InvokeRequired)
+                {
+                    Invoke(new Action<int, string>(WriteLogcat), status, msg);
+                    return;
+                }
                 // The no-connect and timeout codes replace msg with their own text. Only status 0
                 // is shown in black, and any other code in red.
                 if (status == Helper.ProtocoHelper.DEVICE_ERROR_NO_CONNECT)
@@ -222,7 +228,7 @@ namespace MI610ThirdEdition.FormUI
             byte[] szDeviceModel = new byte[15];
             ConnectType = 2;
             Helper.ProtocoHelper.DeviceExitCommunicate2();
-            string s = cb_TCP_ip.Text.Trim();
+            string s = (string)Invoke(new Func<string>(() => cb_TCP_ip.Text.Trim()));
             if (string.IsNullOrEmpty(s))
             {
                 MyMessageName.MyMessageBox.ShowError(MulitLanguages.MESSAGE_CONNECT_FAIL);
@@ -232,7 +238,7 @@ namespace MI610ThirdEdition.FormUI
             int port = 0;
             try
             {
-                s = txt_TCP_port.Text.Trim();
+                s = (string)Invoke(new Func<string>(() => txt_TCP_port.Text.Trim()));
                 port = Convert.ToInt32(s);
             }
             catch (Exception)
@@ -243,7 +249,7 @@ namespace MI610ThirdEdition.FormUI
             WriteLogcat(0, MulitLanguages.MESSAGE_wait);
             // The button is re-enabled only on the failure paths, so it stays disabled after a
             // successful TCP connect.
-            btn_connect.Enabled = false;
+            EnableConnect(false);
             int ret = Helper.ProtocoHelper.DeviceInitCommunicate2(port, 0, ref szDeviceModel[0], 2);
             if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -251,17 +257,31 @@ namespace MI610ThirdEdition.FormUI
                 // Status 0 with empty text clears the wait message before the error box is shown.
                 WriteLogcat(0, "");
                 MyMessageName.MyMessageBox.ShowError(MulitLanguages.MESSAGE_CONNECT_FAIL);
-                btn_connect.Enabled = true;
+                EnableConnect(true);
                 return;
             }
             ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref order_No[0]);
             if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
-                btn_connect.Enabled = true;
+                EnableConnect(true);
                 return;
             }
             WriteLogcat(0, MulitLanguages.MESSAGE_CONNECT_SUCCESFUL);
+        }
+
+        /// <summary>
+        /// Sets the connect button from the TCP worker on the UI thread. Once the dialog is closed
+        /// there is no button left to set.
+        /// </summary>
+        private void EnableConnect(bool enabled)
+        {
+            try
+            {
+                Invoke(new MethodInvoker(() => btn_connect.Enabled = enabled));
+            }
+            catch (Exception)
+            { }
         }
 
         private void cb_connect_type_SelectedIndexChanged(object sender, EventArgs e)
