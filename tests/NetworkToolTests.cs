@@ -86,6 +86,39 @@ namespace MI610ThirdEdition.Tests
             }
         }
 
+        /// <summary>
+        /// A reader whose frame comes in two reads, and which then closes the link while the
+        /// window is busy: the heartbeat goes on meanwhile.
+        /// </summary>
+        [Fact]
+        public void TcpAssistantJoinsASplitFrameAndOutlivesADroppedLink()
+        {
+            TcpListener listener = new TcpListener(IPAddress.Loopback, 27015);
+            listener.Start();
+            try
+            {
+                using (UiHost<TcpAssistantForm> host = Assistant("127.0.0.1", "27015"))
+                using (Socket reader = listener.AcceptSocket())
+                {
+                    byte[] frame = TagFrame(0x30, 0x08, 0x33, 0xB2);
+                    reader.Send(frame, 2, SocketFlags.None);
+                    System.Threading.Thread.Sleep(300);
+                    reader.Send(frame, 2, frame.Length - 2, SocketFlags.None);
+                    ListView list = host.Field<ListView>("mListView");
+                    Assert.True(host.WaitFor(() => list.Items.Count == 1));
+                    Assert.Equal("DisConnect", host.Text("mBtnConnect"));
+
+                    host.Post(() => System.Threading.Thread.Sleep(4000));
+                    reader.Close();
+                    Assert.True(host.WaitFor(() => host.Text("mBtnConnect") == "Connect"));
+                }
+            }
+            finally
+            {
+                listener.Stop();
+            }
+        }
+
         [Fact]
         public void TcpAssistantFailsOnAMalformedIpAndOnAPortWhereNothingListens()
         {

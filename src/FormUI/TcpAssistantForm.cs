@@ -241,7 +241,15 @@ namespace MI610ThirdEdition.FormUI
             while (mIsRunning == true)
             {
                 errCount++;
-                mSocketClient.Send(heart);
+                try
+                {
+                    mSocketClient.Send(heart);
+                }
+                catch (Exception)
+                {
+                    // The receive callback may have closed and dropped the socket meanwhile. The
+                    // send then counts as missed, and the loop ends once mIsRunning is cleared.
+                }
                 Thread.Sleep(3000);
                 if (errCount >= 3)
                 {
@@ -305,7 +313,11 @@ namespace MI610ThirdEdition.FormUI
                         }
                         catch (Exception)
                         {
-
+                            // The failed attempt's socket is closed before the next one is made.
+                            if (mSocketClient != null)
+                            {
+                                mSocketClient.Close();
+                            }
                             Console.WriteLine("捕捉到异常");
                         }
 
@@ -371,15 +383,16 @@ namespace MI610ThirdEdition.FormUI
                 //数据处理
                 byte[] copyByte = Utils.GetSubByteArray(mBufferStream, 0, clientReceiveLength);
 
-                if (copyByte[2]==0xC9)
+                if (copyByte.Length > 2 && copyByte[2]==0xC9)
                 {
                     result.AsyncWaitHandle.Close();
                 }
                
 
                 // Heartbeat replies only reset the miss counter. They are neither logged nor
-                // parsed as tag data.
-                if (copyByte[2] == 0xC9)
+                // parsed as tag data. A read of under three bytes, a frame that TCP split, goes to
+                // the parser, which joins it with the next read.
+                if (copyByte.Length > 2 && copyByte[2] == 0xC9)
                 {
 
                     errCount = 0;
