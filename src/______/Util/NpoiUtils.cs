@@ -447,15 +447,20 @@ namespace 文件生成工具.Util
         public static void AddOne_row(byte[] value, string path)
         {
             XSSFWorkbook xssf = null;
-            xssf = new XSSFWorkbook(path);
-            ISheet sheet = xssf.GetSheetAt(0);
-            // Requires that the last row and its first cell both exist. Otherwise this throws
-            // before the try block, and the workbook is never closed.
-            ICellStyle style1 = sheet.GetRow(sheet.LastRowNum).GetCell(0).CellStyle;
-            int lastRowNum = sheet.LastRowNum;
-            IRow row = sheet.CreateRow(lastRowNum + 1);
+            // Read through a stream that is closed at once: a workbook opened by its path keeps
+            // the file open, and the whole workbook is written back over it below.
+            using (FileStream stream = new FileStream(path, FileMode.Open, FileAccess.Read))
+            {
+                xssf = new XSSFWorkbook(stream);
+            }
             try
             {
+                ISheet sheet = xssf.GetSheetAt(0);
+                // Requires that the last row and its first cell both exist. Otherwise this throws
+                // into the catch, which closes the workbook.
+                ICellStyle style1 = sheet.GetRow(sheet.LastRowNum).GetCell(0).CellStyle;
+                int lastRowNum = sheet.LastRowNum;
+                IRow row = sheet.CreateRow(lastRowNum + 1);
                 for (int m = 0; m < value.Length; m++)
                 {
                     ICell cell = row.CreateCell(m);
@@ -472,7 +477,7 @@ namespace 文件生成工具.Util
                     buffer = ms.ToArray();
                 }
                 using (FileStream fileStream =
-                new FileStream(path, FileMode.Append, FileAccess.Write))
+                new FileStream(path, FileMode.Create, FileAccess.Write))
                 {
                     fileStream.Write(buffer, 0, buffer.Length);
                     fileStream.Flush();
@@ -516,7 +521,8 @@ namespace 文件生成工具.Util
                 }
                 catch
                 {
-                    return null;
+                    // A file that holds no workbook goes to the caller, which shows why.
+                    throw;
                 }
                 ISheet sheet = sheets.GetSheetAt(0);
 
