@@ -57,6 +57,10 @@ namespace MI610ThirdEdition.FormUI
 
             if (drTip == DialogResult.Cancel)
             {
+                // The list shows the setting again, as InitUI chose it.
+                mIsInit = true;
+                mComLanguage.SelectedIndex = mCurrentLangugeSetting == "cn" ? 0 : 1;
+                mIsInit = false;
                 return;
             }
 
