@@ -12,7 +12,7 @@ namespace MI610ThirdEdition.FormUI
 {
     public partial class SerailportAssistantForm : Form
     {
-        private bool mIsStop = false;
+        private bool mIsRunning = false;
         private int mMode = 0;
 
         private object mLockObject = new object();
@@ -60,7 +60,7 @@ namespace MI610ThirdEdition.FormUI
         {
             lock (mLockObject)
             {
-                if (mIsStop == false)
+                if (mIsRunning == false)
                 {
                     ProtocoHelper.DeviceExitCommunicate();
 
@@ -115,7 +115,7 @@ namespace MI610ThirdEdition.FormUI
                         mMode = 1;
                     }
 
-                    mIsStop = true;
+                    mIsRunning = true;
                     mBtnOpenSerialport.ForeColor = Color.Red;
                     mBtnOpenSerialport.Text = MulitLanguages.BUTTON_CLOSE_SERIALPORT + " ...";
                     
@@ -125,7 +125,7 @@ namespace MI610ThirdEdition.FormUI
                 }
                 else
                 {
-                    mIsStop = false;
+                    mIsRunning = false;
 
                     if (mMode == 0)
                     {
@@ -153,7 +153,7 @@ namespace MI610ThirdEdition.FormUI
                         Thread.Sleep(200);
                         lock (mLockObject)
                         {
-                            if (mIsStop == false)
+                            if (mIsRunning == false)
                             {
                                 break;
                             }
@@ -168,7 +168,7 @@ namespace MI610ThirdEdition.FormUI
 
                     lock (mLockObject)
                     {
-                        if (mIsStop == false)
+                        if (mIsRunning == false)
                         {
                             break;
                         }
@@ -178,7 +178,7 @@ namespace MI610ThirdEdition.FormUI
                     {
                         lock (mLockObject)
                         {
-                            if (mIsStop == false)
+                            if (mIsRunning == false)
                             {
                                 break;
                             }
@@ -210,7 +210,7 @@ namespace MI610ThirdEdition.FormUI
                         Thread.Sleep(50);
                         lock (mLockObject)
                         {
-                            if (mIsStop == false)
+                            if (mIsRunning == false)
                             {
                                 break;
                             }
@@ -225,7 +225,7 @@ namespace MI610ThirdEdition.FormUI
                 }
                 lock (mLockObject)
                 {
-                    if (mIsStop == false)
+                    if (mIsRunning == false)
                     {
                         break;
                     }
@@ -285,7 +285,7 @@ namespace MI610ThirdEdition.FormUI
                 }
                 else
                 {
-                    mIsStop = false;
+                    mIsRunning = false;
                     mBtnOpenSerialport.Text = MulitLanguages.BUTTON_OPEN_SERIALPORT;
                     mBtnOpenSerialport.ForeColor = Color.Black;
                 }
@@ -301,7 +301,7 @@ namespace MI610ThirdEdition.FormUI
         {
             lock (mLockObject)
             {
-                mIsStop = false;
+                mIsRunning = false;
             }
 
             Thread.Sleep(50);
