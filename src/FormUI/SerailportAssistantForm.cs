@@ -147,8 +147,8 @@ namespace MI610ThirdEdition.FormUI
                 {
                     //将需要查询的数据进行读取//
 
-                    uint eventGetCountResult = ProtocoHelper.SerialportAssistant(ref dataStream[0], ref dataStreamLength, (uint)dataStream.Length);
-                    if (eventGetCountResult != ProtocoHelper.DEVICE_ERROR_OK)
+                    uint captureResult = ProtocoHelper.SerialportAssistant(ref dataStream[0], ref dataStreamLength, (uint)dataStream.Length);
+                    if (captureResult != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         Thread.Sleep(200);
                         lock (mLockObject)
@@ -159,8 +159,8 @@ namespace MI610ThirdEdition.FormUI
                             }
                         }
 
-                        eventGetCountResult = ProtocoHelper.SerialportAssistant(ref dataStream[0], ref dataStreamLength, (uint)dataStream.Length);
-                        if (eventGetCountResult != ProtocoHelper.DEVICE_ERROR_OK)
+                        captureResult = ProtocoHelper.SerialportAssistant(ref dataStream[0], ref dataStreamLength, (uint)dataStream.Length);
+                        if (captureResult != ProtocoHelper.DEVICE_ERROR_OK)
                         {
                             break;
                         }
