@@ -13,7 +13,7 @@ namespace MI610ThirdEdition.FormUI
     public partial class SerailportAssistantForm : Form
     {
         private bool mIsRunning = false;
-        private int mMode = 0;
+        private int mMode = ProtocoHelper.RS485_WORKMODE_LISTEN;
 
         private object mLockObject = new object();
 
@@ -108,11 +108,11 @@ namespace MI610ThirdEdition.FormUI
 
                     if (mRBtnAutoWork.Checked == true)
                     {
-                        mMode = 0;
+                        mMode = ProtocoHelper.RS485_WORKMODE_LISTEN;
                     }
                     else
                     {
-                        mMode = 1;
+                        mMode = ProtocoHelper.RS485_WORKMODE_POLLING;
                     }
 
                     mIsRunning = true;
@@ -127,7 +127,7 @@ namespace MI610ThirdEdition.FormUI
                 {
                     mIsRunning = false;
 
-                    if (mMode == 0)
+                    if (mMode == ProtocoHelper.RS485_WORKMODE_LISTEN)
                     {
                         ProtocoHelper.StopSerialportDisplayAssist();
                     }
@@ -143,7 +143,7 @@ namespace MI610ThirdEdition.FormUI
 
             while (true)
             {
-                if (mMode == 0)
+                if (mMode == ProtocoHelper.RS485_WORKMODE_LISTEN)
                 {
                     //将需要查询的数据进行读取//
 
@@ -305,7 +305,7 @@ namespace MI610ThirdEdition.FormUI
             }
 
             Thread.Sleep(50);
-            if (mMode == 0)
+            if (mMode == ProtocoHelper.RS485_WORKMODE_LISTEN)
             { ProtocoHelper.StopSerialportDisplayAssist(); }
         }
 
