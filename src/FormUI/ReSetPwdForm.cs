@@ -66,7 +66,7 @@ namespace MI610ThirdEdition.FormUI
                 {
                     mLabStatus.Text = msg;
                 }
-                if (status == 0)
+                if (status == Helper.ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     mLabStatus.ForeColor = Color.Black;
                 }
@@ -160,7 +160,7 @@ namespace MI610ThirdEdition.FormUI
                     WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
                     return;
                 }
-                WriteLogcat(0, MulitLanguages.MESSAGE_CONNECT_SUCCESFUL);
+                WriteLogcat(Helper.ProtocoHelper.DEVICE_ERROR_OK, MulitLanguages.MESSAGE_CONNECT_SUCCESFUL);
             }
             else if (i == 1)
             {
@@ -211,7 +211,7 @@ namespace MI610ThirdEdition.FormUI
                     WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
                     return;
                 }
-                WriteLogcat(0, MulitLanguages.MESSAGE_CONNECT_SUCCESFUL);
+                WriteLogcat(Helper.ProtocoHelper.DEVICE_ERROR_OK, MulitLanguages.MESSAGE_CONNECT_SUCCESFUL);
             }
             else
             {
@@ -246,7 +246,7 @@ namespace MI610ThirdEdition.FormUI
                 MyMessageName.MyMessageBox.ShowError(MulitLanguages.lab_TCP_port + ":" + MulitLanguages.MESSAGE_AIO_openDoor);
                 return;
             }
-            WriteLogcat(0, MulitLanguages.MESSAGE_wait);
+            WriteLogcat(Helper.ProtocoHelper.DEVICE_ERROR_OK, MulitLanguages.MESSAGE_wait);
             // The button is re-enabled only on the failure paths, so it stays disabled after a
             // successful TCP connect.
             EnableConnect(false);
@@ -255,7 +255,7 @@ namespace MI610ThirdEdition.FormUI
             {
                 Helper.ProtocoHelper.DeviceExitCommunicate2();
                 // Status 0 with empty text clears the wait message before the error box is shown.
-                WriteLogcat(0, "");
+                WriteLogcat(Helper.ProtocoHelper.DEVICE_ERROR_OK, "");
                 MyMessageName.MyMessageBox.ShowError(MulitLanguages.MESSAGE_CONNECT_FAIL);
                 EnableConnect(true);
                 return;
@@ -267,7 +267,7 @@ namespace MI610ThirdEdition.FormUI
                 EnableConnect(true);
                 return;
             }
-            WriteLogcat(0, MulitLanguages.MESSAGE_CONNECT_SUCCESFUL);
+            WriteLogcat(Helper.ProtocoHelper.DEVICE_ERROR_OK, MulitLanguages.MESSAGE_CONNECT_SUCCESFUL);
         }
 
         /// <summary>
