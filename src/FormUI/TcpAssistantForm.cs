@@ -598,42 +598,42 @@ namespace MI610ThirdEdition.FormUI
                             for (int i = 0; i < readlInventoryBeanList.Length; i++)
                             {
 
-                                REAL_INVENTORY_BEAN inventoryBean1 = readlInventoryBeanList[i];
+                                REAL_INVENTORY_BEAN realInventoryBean = readlInventoryBeanList[i];
 
                                 // A 0x79 entry is a frequency-region reply, not a tag. It updates
                                 // mFrequencyRegionBean, which later GetFreqString calls read. Its
                                 // fields start at offset 4 of the data buffer.
-                                if (inventoryBean1.command == 0x79)
+                                if (realInventoryBean.command == 0x79)
                                 {
-                                    int fileBeginPos = 4;
+                                    int fieldBeginPos = 4;
                                     // Longer replies carry the user-defined layout: region,
                                     // interval, channel count, then a 3-byte big-endian start
                                     // value. For example, bytes 0x0D 0xBB 0xA0 give 13*65536 +
                                     // 187*256 + 160 = 900000.
-                                    if (inventoryBean1.dataBufferStreamLength > 9)
+                                    if (realInventoryBean.dataBufferStreamLength > 9)
                                     {
-                                        mFrequencyRegionBean.btRegion = inventoryBean1.dataBufferStream[fileBeginPos];
-                                        mFrequencyRegionBean.btUserDefineFrequencyInterval = inventoryBean1.dataBufferStream[fileBeginPos + 1];
-                                        mFrequencyRegionBean.btUserDefineChannelQuantity = inventoryBean1.dataBufferStream[fileBeginPos + 2];
-                                        mFrequencyRegionBean.nUserDefineStartFrequency = ((inventoryBean1.dataBufferStream[fileBeginPos + 3] * 256 * 256) + (inventoryBean1.dataBufferStream[fileBeginPos + 4] * 256) + inventoryBean1.dataBufferStream[fileBeginPos + 5]);
+                                        mFrequencyRegionBean.btRegion = realInventoryBean.dataBufferStream[fieldBeginPos];
+                                        mFrequencyRegionBean.btUserDefineFrequencyInterval = realInventoryBean.dataBufferStream[fieldBeginPos + 1];
+                                        mFrequencyRegionBean.btUserDefineChannelQuantity = realInventoryBean.dataBufferStream[fieldBeginPos + 2];
+                                        mFrequencyRegionBean.nUserDefineStartFrequency = ((realInventoryBean.dataBufferStream[fieldBeginPos + 3] * 256 * 256) + (realInventoryBean.dataBufferStream[fieldBeginPos + 4] * 256) + realInventoryBean.dataBufferStream[fieldBeginPos + 5]);
                                     }
                                     else
                                     {
-                                        mFrequencyRegionBean.btRegion = inventoryBean1.dataBufferStream[fileBeginPos];
-                                        mFrequencyRegionBean.btFrequencyStart = inventoryBean1.dataBufferStream[fileBeginPos + 1];
-                                        mFrequencyRegionBean.btFrequencyEnd = inventoryBean1.dataBufferStream[fileBeginPos + 2];
+                                        mFrequencyRegionBean.btRegion = realInventoryBean.dataBufferStream[fieldBeginPos];
+                                        mFrequencyRegionBean.btFrequencyStart = realInventoryBean.dataBufferStream[fieldBeginPos + 1];
+                                        mFrequencyRegionBean.btFrequencyEnd = realInventoryBean.dataBufferStream[fieldBeginPos + 2];
                                     }
                                     continue;
                                 }
 
-                                if (inventoryBean1.isValidInvetoryBean != 0)
+                                if (realInventoryBean.isValidInvetoryBean != 0)
                                 {
                                     // An entry with no EPC is a round summary, not a tag. Its two
                                     // readRate bytes are big-endian, so 0x01 0x2C gives 300.
-                                    if (inventoryBean1.epcLen == 0)
+                                    if (realInventoryBean.epcLen == 0)
                                     {
                                         //机器识别速度
-                                        uint speed = ((uint)inventoryBean1.readRate[0] << 8) + ((uint)inventoryBean1.readRate[1] & 0xff);
+                                        uint speed = ((uint)realInventoryBean.readRate[0] << 8) + ((uint)realInventoryBean.readRate[1] & 0xff);
                                         UpdateSpeed(speed);
                                         //命令执行时间
                                         DateTime t = DateTime.Now;
@@ -642,7 +642,7 @@ namespace MI610ThirdEdition.FormUI
                                         continue;
                                     }
 
-                                    String epc = Utils.ByteArrayToHexStringFormatTrim(inventoryBean1.epc, 0, inventoryBean1.epcLen);
+                                    String epc = Utils.ByteArrayToHexStringFormatTrim(realInventoryBean.epc, 0, realInventoryBean.epcLen);
 
                                     int originalItemCount = mListView.Items.Count;
                                     InventoryBean eTag = null;
@@ -661,23 +661,23 @@ namespace MI610ThirdEdition.FormUI
                                         ListViewItem item = new ListViewItem();
                                         item.Text = (originalItemCount + 1).ToString();
                                         eTag.row = originalItemCount;
-                                        str = Utils.ByteArrayToHexStringFormatTrim(inventoryBean1.pc, 0, inventoryBean1.pc.Length);
+                                        str = Utils.ByteArrayToHexStringFormatTrim(realInventoryBean.pc, 0, realInventoryBean.pc.Length);
                                         item.SubItems.Add(str);
-                                        str = Utils.ByteArrayToHexStringFormatTrim(inventoryBean1.epc, 0, inventoryBean1.epcLen);
+                                        str = Utils.ByteArrayToHexStringFormatTrim(realInventoryBean.epc, 0, realInventoryBean.epcLen);
                                         item.SubItems.Add(str);
                                         // Low 2 bits of freqAnt are the antenna 0..3, shown as
                                         // 1..4. The remaining bits are the frequency index. For
                                         // example, freqAnt 29 gives antenna 2 and index 7.
-                                        str = ((inventoryBean1.freqAnt & 0x03) + 1).ToString();
+                                        str = ((realInventoryBean.freqAnt & 0x03) + 1).ToString();
                                         item.SubItems.Add(str);
-                                        str = FormatRssi(inventoryBean1.rssi);
+                                        str = FormatRssi(realInventoryBean.rssi);
                                         item.SubItems.Add(str);
                                         eTag.totalReadCount = 1;
                                         eTag.col = 5;
                                         mEpcMapList.Add(epc, eTag);
                                         str = eTag.totalReadCount.ToString();
                                         item.SubItems.Add(str);
-                                        str = GetFreqString(inventoryBean1.freqAnt >> 2);
+                                        str = GetFreqString(realInventoryBean.freqAnt >> 2);
                                         item.SubItems.Add(str);
                                         mListView.Items.Add(item);
                                         mListView.Items[mListView.Items.Count - 1].EnsureVisible();
@@ -1033,7 +1033,7 @@ namespace MI610ThirdEdition.FormUI
             try
             {
                 udpClient = new UdpClient(new IPEndPoint(IPAddress.Any, 60000));
-                byte[] aa = new byte[] { 0x43, 0x48, 0x39, 0x31, 0x32, 0x31, 0x5F, 0x43, 0x46, 0x47, 0x5F, 0x46, 0x4C, 0x41, 0x47, 0x00, 0x04 };
+                byte[] request = new byte[] { 0x43, 0x48, 0x39, 0x31, 0x32, 0x31, 0x5F, 0x43, 0x46, 0x47, 0x5F, 0x46, 0x4C, 0x41, 0x47, 0x00, 0x04 };
                 // Receive thread and this sender share one UdpClient. When this loop stops, the
                 // finally closes the client, and that makes the receiver's blocking Receive throw.
                 // Every normal stop therefore also passes through the receiver's catch.
@@ -1052,7 +1052,7 @@ namespace MI610ThirdEdition.FormUI
                             break;
                         }
                     }
-                    udpClient.Send(aa, aa.Length, ip);
+                    udpClient.Send(request, request.Length, ip);
                     Thread.Sleep(300);
                 }
             }
