@@ -722,12 +722,12 @@ namespace MI610ThirdEdition.FormUI
                 // "903.50".
                 if (btFreq < 7)
                 {
-                    float tmpMhz = 865 + Convert.ToInt32(btFreq) * 0.5f;
+                    float tmpMhz = 865 + btFreq * 0.5f;
                     return tmpMhz.ToString("0.00");
                 }
                 else
                 {
-                    float tmpMhz = 902 + (Convert.ToInt32(btFreq) - 7) * 0.5f;
+                    float tmpMhz = 902 + (btFreq - 7) * 0.5f;
                     return tmpMhz.ToString("0.00");
                 }
             }
