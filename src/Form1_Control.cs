@@ -19,7 +19,7 @@ namespace MI610ThirdEdition
     {
         private void menu_upgrade_new_Click(object sender, EventArgs e)
         {
-            FormUI.UpgradeForm_4 upgradeForm = new FormUI.UpgradeForm_4();
+            FormUI.OtaUpgradeForm upgradeForm = new FormUI.OtaUpgradeForm();
 
             upgradeForm.ShowDialog();
         }

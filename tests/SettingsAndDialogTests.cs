@@ -348,7 +348,7 @@ namespace MI610ThirdEdition.Tests
                 }
                 host.Click("btn_disConnect");
                 host.WaitStatus("Disconnected!");
-                using (UiHost<UpgradeForm> upgrade = new UiHost<UpgradeForm>(() => new UpgradeForm_4()))
+                using (UiHost<UpgradeForm> upgrade = new UiHost<UpgradeForm>(() => new OtaUpgradeForm()))
                 {
                     upgrade.SetText("mTextFilePath", firmware);
                     upgrade.Click("mBtnStart");

@@ -1,8 +1,8 @@
 namespace MI610ThirdEdition.FormUI
 {
-    public class UpgradeForm_4 : UpgradeForm
+    public class OtaUpgradeForm : UpgradeForm
     {
-        public UpgradeForm_4()
+        public OtaUpgradeForm()
         {
             this.Text = MulitLanguages.menu_upgrade_new;
         }
