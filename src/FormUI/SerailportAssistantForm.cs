@@ -12,8 +12,8 @@ namespace MI610ThirdEdition.FormUI
 {
     public partial class SerailportAssistantForm : Form
     {
-        private bool mIsStop = false;
-        private int mMode = 0;
+        private bool mIsRunning = false;
+        private int mMode = ProtocoHelper.RS485_WORKMODE_LISTEN;
 
         private object mLockObject = new object();
 
@@ -60,7 +60,7 @@ namespace MI610ThirdEdition.FormUI
         {
             lock (mLockObject)
             {
-                if (mIsStop == false)
+                if (mIsRunning == false)
                 {
                     ProtocoHelper.DeviceExitCommunicate();
 
@@ -108,14 +108,14 @@ namespace MI610ThirdEdition.FormUI
 
                     if (mRBtnAutoWork.Checked == true)
                     {
-                        mMode = 0;
+                        mMode = ProtocoHelper.RS485_WORKMODE_LISTEN;
                     }
                     else
                     {
-                        mMode = 1;
+                        mMode = ProtocoHelper.RS485_WORKMODE_POLLING;
                     }
 
-                    mIsStop = true;
+                    mIsRunning = true;
                     mBtnOpenSerialport.ForeColor = Color.Red;
                     mBtnOpenSerialport.Text = MulitLanguages.BUTTON_CLOSE_SERIALPORT + " ...";
                     
@@ -125,9 +125,9 @@ namespace MI610ThirdEdition.FormUI
                 }
                 else
                 {
-                    mIsStop = false;
+                    mIsRunning = false;
 
-                    if (mMode == 0)
+                    if (mMode == ProtocoHelper.RS485_WORKMODE_LISTEN)
                     {
                         ProtocoHelper.StopSerialportDisplayAssist();
                     }
@@ -143,24 +143,24 @@ namespace MI610ThirdEdition.FormUI
 
             while (true)
             {
-                if (mMode == 0)
+                if (mMode == ProtocoHelper.RS485_WORKMODE_LISTEN)
                 {
                     //将需要查询的数据进行读取//
 
-                    uint eventGetCountResult = ProtocoHelper.SerialportAssistant(ref dataStream[0], ref dataStreamLength, (uint)dataStream.Length);
-                    if (eventGetCountResult != ProtocoHelper.DEVICE_ERROR_OK)
+                    uint captureResult = ProtocoHelper.SerialportAssistant(ref dataStream[0], ref dataStreamLength, (uint)dataStream.Length);
+                    if (captureResult != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         Thread.Sleep(200);
                         lock (mLockObject)
                         {
-                            if (mIsStop == false)
+                            if (mIsRunning == false)
                             {
                                 break;
                             }
                         }
 
-                        eventGetCountResult = ProtocoHelper.SerialportAssistant(ref dataStream[0], ref dataStreamLength, (uint)dataStream.Length);
-                        if (eventGetCountResult != ProtocoHelper.DEVICE_ERROR_OK)
+                        captureResult = ProtocoHelper.SerialportAssistant(ref dataStream[0], ref dataStreamLength, (uint)dataStream.Length);
+                        if (captureResult != ProtocoHelper.DEVICE_ERROR_OK)
                         {
                             break;
                         }
@@ -168,7 +168,7 @@ namespace MI610ThirdEdition.FormUI
 
                     lock (mLockObject)
                     {
-                        if (mIsStop == false)
+                        if (mIsRunning == false)
                         {
                             break;
                         }
@@ -178,7 +178,7 @@ namespace MI610ThirdEdition.FormUI
                     {
                         lock (mLockObject)
                         {
-                            if (mIsStop == false)
+                            if (mIsRunning == false)
                             {
                                 break;
                             }
@@ -210,7 +210,7 @@ namespace MI610ThirdEdition.FormUI
                         Thread.Sleep(50);
                         lock (mLockObject)
                         {
-                            if (mIsStop == false)
+                            if (mIsRunning == false)
                             {
                                 break;
                             }
@@ -225,7 +225,7 @@ namespace MI610ThirdEdition.FormUI
                 }
                 lock (mLockObject)
                 {
-                    if (mIsStop == false)
+                    if (mIsRunning == false)
                     {
                         break;
                     }
@@ -285,7 +285,7 @@ namespace MI610ThirdEdition.FormUI
                 }
                 else
                 {
-                    mIsStop = false;
+                    mIsRunning = false;
                     mBtnOpenSerialport.Text = MulitLanguages.BUTTON_OPEN_SERIALPORT;
                     mBtnOpenSerialport.ForeColor = Color.Black;
                 }
@@ -301,11 +301,11 @@ namespace MI610ThirdEdition.FormUI
         {
             lock (mLockObject)
             {
-                mIsStop = false;
+                mIsRunning = false;
             }
 
             Thread.Sleep(50);
-            if (mMode == 0)
+            if (mMode == ProtocoHelper.RS485_WORKMODE_LISTEN)
             { ProtocoHelper.StopSerialportDisplayAssist(); }
         }
 
