@@ -126,15 +126,15 @@ namespace MI610ThirdEdition.Helper
             }
 
             List<string> NowSerialPortName = new List<string>();
-            foreach (var VARIABLE in SerialPortName)
+            foreach (var deviceName in SerialPortName)
             {
                 // LastIndexOf is used so that a device name with other brackets earlier in it
                 // still yields the final bracketed port. The closing ")" is assumed to be the last
                 // character and is dropped by the length - 2.
-                int index = VARIABLE.LastIndexOf("(", System.StringComparison.Ordinal);
+                int index = deviceName.LastIndexOf("(", System.StringComparison.Ordinal);
                 if (index >= 0)
                 {
-                    NowSerialPortName.Add(VARIABLE.Substring(index + 1, VARIABLE.Length - index - 2));
+                    NowSerialPortName.Add(deviceName.Substring(index + 1, deviceName.Length - index - 2));
                 }
             }
 
