@@ -69,7 +69,7 @@ namespace MI610ThirdEdition.Configer
                     throw new Exception(MulitLanguages.MESSAGE_FILE_NOT_FOUND);
                 using (StreamReader sr = new StreamReader(path, Encoding.Default))
                 {
-                    return (ReaderSettings)FastJsonUtils<ReaderSettings>.JsonToDoMain(sr.ReadToEnd());
+                    return FastJsonUtils<ReaderSettings>.JsonToDoMain(sr.ReadToEnd());
                 }
             }
             catch (Exception ex)

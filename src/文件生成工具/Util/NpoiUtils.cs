@@ -464,7 +464,7 @@ namespace 文件生成工具.Util
                 for (int m = 0; m < value.Length; m++)
                 {
                     ICell cell = row.CreateCell(m);
-                    cell.SetCellValue((double)value[m]);
+                    cell.SetCellValue(value[m]);
                     cell.CellStyle = style1;
                     sheet.SetColumnWidth(m, 20 * 256);
                 }
@@ -591,7 +591,7 @@ namespace 文件生成工具.Util
                 for (int i = 1; i <= count; i++)
                 {
                     ICell cell2 = sheet2.CreateRow(i).CreateCell(0);
-                    cell2.SetCellValue((double)Utils.ByteArrayToUint32_Big(value, (i - 1) * 4));
+                    cell2.SetCellValue(Utils.ByteArrayToUint32_Big(value, (i - 1) * 4));
                     cell2.CellStyle = dataStyle2;
                     j++;
                     if (j >= 100000)
@@ -665,11 +665,11 @@ namespace 文件生成工具.Util
                 {
                     IRow temp_row = sheet2.CreateRow(i);
                     ICell cell2_0 = temp_row.CreateCell(0);
-                    cell2_0.SetCellValue((double)Utils.ByteArrayToUint32_Big(value, (i - 1) * 8));
+                    cell2_0.SetCellValue(Utils.ByteArrayToUint32_Big(value, (i - 1) * 8));
                     cell2_0.CellStyle = dataStyle2;
 
                     ICell cell2_1 = temp_row.CreateCell(1);
-                    cell2_1.SetCellValue((double)Utils.ByteArrayToUint32_Small(value, (i - 1) * 8 + 4));
+                    cell2_1.SetCellValue(Utils.ByteArrayToUint32_Small(value, (i - 1) * 8 + 4));
                     cell2_1.CellStyle = dataStyle2;
                     j++;
                     if (j >= 100000)
