@@ -100,7 +100,6 @@ namespace 文件生成工具.Util
             IRow row = null;
             ICellStyle style = sxssfcreate.getStyle();
             ICellStyle dataStyle = sxssfcreate.getDataStyle();
-            ICellStyle dataStyle2 = sxssfcreate.getDataStyle2();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
@@ -186,7 +185,6 @@ namespace 文件生成工具.Util
             ICell cell = null;
             ICellStyle style = sxssfcreate.getStyle();
             ICellStyle dataStyle = sxssfcreate.getDataStyle();
-            ICellStyle dataStyle2 = sxssfcreate.getDataStyle2();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
@@ -281,7 +279,6 @@ namespace 文件生成工具.Util
             IRow row = null;
             ICellStyle style = sxssfcreate.getStyle();
             ICellStyle dataStyle = sxssfcreate.getDataStyle();
-            ICellStyle dataStyle2 = sxssfcreate.getDataStyle2();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
@@ -360,7 +357,6 @@ namespace 文件生成工具.Util
             ICell cell = null;
             ICellStyle style = sxssfcreate.getStyle();
             ICellStyle dataStyle = sxssfcreate.getDataStyle();
-            ICellStyle dataStyle2 = sxssfcreate.getDataStyle2();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
