@@ -567,15 +567,15 @@ namespace 文件生成工具.Util
         public static void WriteExcel(byte[] value, string path, string title)
         {
             SXSSFWorkbookBean sxssfbean = null;
-            SXSSFWorkbook sxssfworkBook2 = null;
+            SXSSFWorkbook sxssfworkBook = null;
             sxssfbean = CreateSXSSFWorkbook();//创建xlsx工作簿对象(excel)
-            sxssfworkBook2 = sxssfbean.getSxssfworkBook();
-            ISheet sheet2 = null;
-            ICellStyle dataStyle2 = sxssfbean.getDataStyle();
-            sheet2 = sxssfworkBook2.CreateSheet("sheet1");  //创建工作表
-            sheet2.SetColumnWidth(0, 20 * 256);
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
+            ISheet sheet = null;
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
+            sheet = sxssfworkBook.CreateSheet("sheet1");  //创建工作表
+            sheet.SetColumnWidth(0, 20 * 256);
             //标题栏
-            ICell cell = sheet2.CreateRow(0).CreateCell(0);
+            ICell cell = sheet.CreateRow(0).CreateCell(0);
             cell.SetCellValue(title);
             cell.CellStyle = sxssfbean.getStyle();
             int j = 0;
@@ -586,13 +586,13 @@ namespace 文件生成工具.Util
             {
                 for (int i = 1; i <= count; i++)
                 {
-                    ICell cell2 = sheet2.CreateRow(i).CreateCell(0);
+                    ICell cell2 = sheet.CreateRow(i).CreateCell(0);
                     cell2.SetCellValue(Utils.ByteArrayToUint32_Big(value, (i - 1) * 4));
-                    cell2.CellStyle = dataStyle2;
+                    cell2.CellStyle = dataStyle;
                     j++;
                     if (j >= 100000)
                     {
-                        ((SXSSFSheet)sheet2).flushRows();
+                        ((SXSSFSheet)sheet).flushRows();
                         j = 0;
                     }
                 }
@@ -601,7 +601,7 @@ namespace 文件生成工具.Util
                 byte[] buffer = null;
                 using (MemoryStream ms = new MemoryStream())
                 {
-                    sxssfworkBook2.Write(ms);
+                    sxssfworkBook.Write(ms);
                     buffer = ms.ToArray();
                 }
                 using (FileStream fileStream =
@@ -610,18 +610,18 @@ namespace 文件生成工具.Util
                     fileStream.Write(buffer, 0, buffer.Length);
                     fileStream.Flush();
                 }
-                if (sxssfworkBook2 != null)
+                if (sxssfworkBook != null)
                 {
-                    sxssfworkBook2.Close();
-                    sxssfworkBook2.Dispose();
+                    sxssfworkBook.Close();
+                    sxssfworkBook.Dispose();
                 }
             }
             catch (Exception ex)
             {
-                if (sxssfworkBook2 != null)
+                if (sxssfworkBook != null)
                 {
-                    sxssfworkBook2.Close();
-                    sxssfworkBook2.Dispose();
+                    sxssfworkBook.Close();
+                    sxssfworkBook.Dispose();
                 }
                 throw ex;
             }
@@ -634,16 +634,16 @@ namespace 文件生成工具.Util
         public static void WriteExcel_log(byte[] value, string path, int valueLength)
         {
             SXSSFWorkbookBean sxssfbean = null;
-            SXSSFWorkbook sxssfworkBook2 = null;
+            SXSSFWorkbook sxssfworkBook = null;
             sxssfbean = CreateSXSSFWorkbook();//创建xlsx工作簿对象(excel)
-            sxssfworkBook2 = sxssfbean.getSxssfworkBook();
-            ISheet sheet2 = null;
-            ICellStyle dataStyle2 = sxssfbean.getDataStyle();
-            sheet2 = sxssfworkBook2.CreateSheet("sheet1");  //创建工作表
-            sheet2.SetColumnWidth(0, 20 * 256);
-            sheet2.SetColumnWidth(1, 20 * 256);
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
+            ISheet sheet = null;
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
+            sheet = sxssfworkBook.CreateSheet("sheet1");  //创建工作表
+            sheet.SetColumnWidth(0, 20 * 256);
+            sheet.SetColumnWidth(1, 20 * 256);
             //标题栏
-            IRow row0 = sheet2.CreateRow(0);
+            IRow row0 = sheet.CreateRow(0);
             ICell cell = row0.CreateCell(0);
             cell.SetCellValue("UID");
             cell.CellStyle = sxssfbean.getStyle();
@@ -659,18 +659,18 @@ namespace 文件生成工具.Util
             {
                 for (int i = 1; i <= count; i++)
                 {
-                    IRow temp_row = sheet2.CreateRow(i);
+                    IRow temp_row = sheet.CreateRow(i);
                     ICell cell2_0 = temp_row.CreateCell(0);
                     cell2_0.SetCellValue(Utils.ByteArrayToUint32_Big(value, (i - 1) * 8));
-                    cell2_0.CellStyle = dataStyle2;
+                    cell2_0.CellStyle = dataStyle;
 
                     ICell cell2_1 = temp_row.CreateCell(1);
                     cell2_1.SetCellValue(Utils.ByteArrayToUint32_Small(value, (i - 1) * 8 + 4));
-                    cell2_1.CellStyle = dataStyle2;
+                    cell2_1.CellStyle = dataStyle;
                     j++;
                     if (j >= 100000)
                     {
-                        ((SXSSFSheet)sheet2).flushRows();
+                        ((SXSSFSheet)sheet).flushRows();
                         j = 0;
                     }
                 }
@@ -679,7 +679,7 @@ namespace 文件生成工具.Util
                 byte[] buffer = null;
                 using (MemoryStream ms = new MemoryStream())
                 {
-                    sxssfworkBook2.Write(ms);
+                    sxssfworkBook.Write(ms);
                     buffer = ms.ToArray();
                 }
                 using (FileStream fileStream =
@@ -688,18 +688,18 @@ namespace 文件生成工具.Util
                     fileStream.Write(buffer, 0, buffer.Length);
                     fileStream.Flush();
                 }
-                if (sxssfworkBook2 != null)
+                if (sxssfworkBook != null)
                 {
-                    sxssfworkBook2.Close();
-                    sxssfworkBook2.Dispose();
+                    sxssfworkBook.Close();
+                    sxssfworkBook.Dispose();
                 }
             }
             catch (Exception ex)
             {
-                if (sxssfworkBook2 != null)
+                if (sxssfworkBook != null)
                 {
-                    sxssfworkBook2.Close();
-                    sxssfworkBook2.Dispose();
+                    sxssfworkBook.Close();
+                    sxssfworkBook.Dispose();
                 }
                 throw ex;
             }
