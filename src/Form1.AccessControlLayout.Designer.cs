@@ -8,7 +8,7 @@ namespace MI610ThirdEdition
         /// 设计器支持所需的方法 - 不要
         /// 使用代码编辑器修改此方法的内容。
         /// </summary>
-        private void InitializeComponentPart3()
+        private void InitializeAccessControlLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.gp_openDoor.Controls.Add(this.txt_openDoor);

@@ -10,7 +10,7 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Button images load from Form1's resources, so renaming Form1 breaks their lookup.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeConnectionLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.contextMenuStrip1.Size = new System.Drawing.Size(134, 26);

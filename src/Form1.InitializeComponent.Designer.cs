@@ -990,9 +990,9 @@ namespace MI610ThirdEdition
             this.contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.mRBtnSetConfigure});
             this.contextMenuStrip1.Name = "contextMenuStrip1";
-            this.InitializeComponentPart2();
-            this.InitializeComponentPart3();
-            this.InitializeComponentPart4();
+            this.InitializeConnectionLayout();
+            this.InitializeAccessControlLayout();
+            this.InitializeTagLayout();
         }
     }
 }

@@ -2,7 +2,7 @@ namespace MI610ThirdEdition
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeTagLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.btn_changeKey.UseVisualStyleBackColor = false;
