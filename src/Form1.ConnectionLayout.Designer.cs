@@ -1034,7 +1034,7 @@ namespace MI610ThirdEdition
             this.btn_queryLog.TabIndex = 69;
             this.btn_queryLog.Text = "查询开门记录";
             this.btn_queryLog.UseVisualStyleBackColor = false;
-            this.btn_queryLog.Click += new System.EventHandler(this.btn_export_record_Click);
+            this.btn_queryLog.Click += new System.EventHandler(this.btn_queryLog_Click);
             // 
             // gp_openDoor
             // 

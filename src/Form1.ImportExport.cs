@@ -1036,7 +1036,7 @@ namespace MI610ThirdEdition
                 btn_export_AIO_user.Enabled = true;
             }
         }
-        private void btn_export_record_Click(object sender, EventArgs e)
+        private void btn_queryLog_Click(object sender, EventArgs e)
         {
             WriteLogcat(0, " ");
             Thread recordThread = new Thread(QueryRecord);

@@ -56,8 +56,8 @@ namespace MI610ThirdEdition
             this.mRBtnTcpAssistant = new System.Windows.Forms.ToolStripMenuItem();
             this.mLabDemoVersion = new System.Windows.Forms.Label();
             this.mLabFirmwareVersion = new System.Windows.Forms.Label();
-            this.cms_4 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.cms_4_1 = new System.Windows.Forms.ToolStripMenuItem();
+            this.cms_resetAccountPwd = new System.Windows.Forms.ContextMenuStrip(this.components);
+            this.menu_resetAccountPwd = new System.Windows.Forms.ToolStripMenuItem();
             this.mLabFirVersion = new System.Windows.Forms.Label();
             this.contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.mRBtnSetConfigure = new System.Windows.Forms.ToolStripMenuItem();
@@ -276,7 +276,7 @@ namespace MI610ThirdEdition
             this.mGroupTagReadinfInterval.SuspendLayout();
             this.mGroupWiegandFormat.SuspendLayout();
             this.mRightMenuSerialAssistant.SuspendLayout();
-            this.cms_4.SuspendLayout();
+            this.cms_resetAccountPwd.SuspendLayout();
             this.contextMenuStrip1.SuspendLayout();
             this.contextMenuStrip3.SuspendLayout();
             this.mTab.SuspendLayout();
@@ -402,7 +402,7 @@ namespace MI610ThirdEdition
             this.mRBtnDeleteRecord.Name = "mRBtnDeleteRecord";
             this.mRBtnDeleteRecord.Size = new System.Drawing.Size(156, 22);
             this.mRBtnDeleteRecord.Text = "Delete record";
-            this.mRBtnDeleteRecord.Click += new System.EventHandler(this.toolStripMenuItem1_Click);
+            this.mRBtnDeleteRecord.Click += new System.EventHandler(this.mRBtnDeleteRecord_Click);
             // 
             // mGroupOutputTime
             // 
@@ -947,7 +947,7 @@ namespace MI610ThirdEdition
             // 
             // mLabFirmwareVersion
             // 
-            this.mLabFirmwareVersion.ContextMenuStrip = this.cms_4;
+            this.mLabFirmwareVersion.ContextMenuStrip = this.cms_resetAccountPwd;
             this.mLabFirmwareVersion.Font = new System.Drawing.Font("微软雅黑", 8F);
             this.mLabFirmwareVersion.ForeColor = System.Drawing.Color.Black;
             this.mLabFirmwareVersion.Location = new System.Drawing.Point(666, 59);
@@ -957,21 +957,21 @@ namespace MI610ThirdEdition
             this.mLabFirmwareVersion.Text = "Firmware Version:";
             this.mLabFirmwareVersion.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // cms_4
+            // cms_resetAccountPwd
             // 
-            this.cms_4.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
-            this.cms_4.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.cms_4_1});
-            this.cms_4.Name = "contextMenuStrip1";
-            this.cms_4.Size = new System.Drawing.Size(149, 26);
+            this.cms_resetAccountPwd.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(214)))), ((int)(((byte)(234)))), ((int)(((byte)(255)))));
+            this.cms_resetAccountPwd.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.menu_resetAccountPwd});
+            this.cms_resetAccountPwd.Name = "cms_resetAccountPwd";
+            this.cms_resetAccountPwd.Size = new System.Drawing.Size(149, 26);
             // 
-            // cms_4_1
+            // menu_resetAccountPwd
             // 
-            this.cms_4_1.ForeColor = System.Drawing.Color.Black;
-            this.cms_4_1.Name = "cms_4_1";
-            this.cms_4_1.Size = new System.Drawing.Size(148, 22);
-            this.cms_4_1.Text = "重置用户密码";
-            this.cms_4_1.Click += new System.EventHandler(this.cms_4_1_Click);
+            this.menu_resetAccountPwd.ForeColor = System.Drawing.Color.Black;
+            this.menu_resetAccountPwd.Name = "menu_resetAccountPwd";
+            this.menu_resetAccountPwd.Size = new System.Drawing.Size(148, 22);
+            this.menu_resetAccountPwd.Text = "重置用户密码";
+            this.menu_resetAccountPwd.Click += new System.EventHandler(this.menu_resetAccountPwd_Click);
             // 
             // mLabFirVersion
             // 

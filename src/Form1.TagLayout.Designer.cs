@@ -860,7 +860,7 @@ namespace MI610ThirdEdition
             this.mGroupTagReadinfInterval.PerformLayout();
             this.mGroupWiegandFormat.ResumeLayout(false);
             this.mRightMenuSerialAssistant.ResumeLayout(false);
-            this.cms_4.ResumeLayout(false);
+            this.cms_resetAccountPwd.ResumeLayout(false);
             this.contextMenuStrip1.ResumeLayout(false);
             this.contextMenuStrip3.ResumeLayout(false);
             this.mTab.ResumeLayout(false);

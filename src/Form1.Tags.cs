@@ -480,7 +480,7 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Nothing is asked when the list is already empty.
         /// </summary>
-        private void toolStripMenuItem1_Click(object sender, EventArgs e)
+        private void mRBtnDeleteRecord_Click(object sender, EventArgs e)
         {
             if (0 == mListView.Items.Count)
             {
@@ -689,7 +689,7 @@ namespace MI610ThirdEdition
             btn_cardKey_change.Text = MulitLanguages.btn_cardKey_change;
 
             //cms
-            cms_4_1.Text = MulitLanguages.ResetAccountPwd;
+            menu_resetAccountPwd.Text = MulitLanguages.ResetAccountPwd;
         }
 
         //更改语言

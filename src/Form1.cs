@@ -333,8 +333,8 @@ namespace MI610ThirdEdition
         private ComboBox cb_RW_USER_Len;
         private ComboBox cb_RW_USER_Offset;
         private PictureBox pictureBox1;
-        private ContextMenuStrip cms_4;
-        private ToolStripMenuItem cms_4_1;
+        private ContextMenuStrip cms_resetAccountPwd;
+        private ToolStripMenuItem menu_resetAccountPwd;
 
         /// <summary>
         /// Sets up the form: builds the controls, fills every combo box, wires the scan timer and

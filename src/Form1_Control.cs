@@ -793,7 +793,7 @@ namespace MI610ThirdEdition
             WriteLogcat(iRe, ((Button)sender).Text + "：" + MulitLanguages.MESSAGE_AIO_Success);
         }
 
-        private void cms_4_1_Click(object sender, EventArgs e)
+        private void menu_resetAccountPwd_Click(object sender, EventArgs e)
         {
             FormUI.ReSetPwdForm resetPwdForm = new FormUI.ReSetPwdForm();
 

@@ -144,7 +144,7 @@ namespace MI610ThirdEdition.Tests
                 Assert.Same(host.Get<TabPage>("mTabSystemSettings").ContextMenuStrip, host.Ui(() => configure.Owner));
                 host.Post(() => configure.PerformClick());
                 host.WaitBox("Configure Parameters");
-                ToolStripMenuItem reset = host.Get<ToolStripMenuItem>("cms_4_1");
+                ToolStripMenuItem reset = host.Get<ToolStripMenuItem>("menu_resetAccountPwd");
                 Assert.Same(host.Get<Label>("mLabFirmwareVersion").ContextMenuStrip, host.Ui(() => reset.Owner));
                 host.Post(() => reset.PerformClick());
                 host.WaitBox("Set new account and password");
