@@ -523,16 +523,16 @@ namespace MI610ThirdEdition
             }
             else
             {
-                Thread Tcp_th_thread = new Thread(Tcp_th);
-                Tcp_th_thread.IsBackground = true;
-                Tcp_th_thread.Start();
+                Thread tcpThread = new Thread(TcpConnectThread);
+                tcpThread.IsBackground = true;
+                tcpThread.Start();
             }
         }
         /// <summary>
         /// Runs on a background thread. The IP goes in as ASCII bytes through a reference to the
         /// first byte, and the port goes in as the first argument.
         /// </summary>
-        private void Tcp_th()
+        private void TcpConnectThread()
         {
             byte[] b = new byte[15];
             ConnectType = 2;

@@ -64,7 +64,7 @@ namespace MI610ThirdEdition
 
                 mPath_save = saveFile1.FileName;
 
-                // Set before the worker starts. ExportRecord2 polls it to cancel, and its finally
+                // Set before the worker starts. ExportRecords polls it to cancel, and its finally
                 // block clears it.
                 mIsExportRecord = true;
 
@@ -72,7 +72,7 @@ namespace MI610ThirdEdition
                 btn_exportLog.Enabled = false;
                 btn_exportLog.Text = MulitLanguages.MESSAGE_AIO_Exporting;
 
-                Thread thread = new Thread(ExportRecord2);
+                Thread thread = new Thread(ExportRecords);
                 thread.IsBackground = true;
                 thread.Start();
             }
@@ -83,7 +83,7 @@ namespace MI610ThirdEdition
         /// failure or an Excel failure each end without a success log. The finally block always
         /// clears mIsExportRecord and has the UI thread restore the button.
         /// </summary>
-        private void ExportRecord2()
+        private void ExportRecords()
         {
             int iRe;
 
@@ -183,7 +183,7 @@ namespace MI610ThirdEdition
             WriteLogcat(0, " ");
 
             // Clearing these flags under the lock is what stops running loops such as
-            // ExportRecord2. mIsFinding is left unchanged here.
+            // ExportRecords. mIsFinding is left unchanged here.
             lock (mLockObject)
             {
                 mIsConnecting = false;
@@ -275,7 +275,7 @@ namespace MI610ThirdEdition
                     this.btn_GetIP.Text = MulitLanguages.BUTTON_STOP;
                     WriteLogcat(1, "Searching...");
 
-                    thread = new Thread(UDPGetDeviceIP_th);
+                    thread = new Thread(FindDeviceIpThread);
                     thread.IsBackground = true;
                     thread.Start();
                     timer.Start();
@@ -294,7 +294,7 @@ namespace MI610ThirdEdition
         /// 300 ms while mIsFinding is set. Only one socket on the machine can hold port 60000 at a
         /// time.
         /// </summary>
-        private void UDPGetDeviceIP_th()
+        private void FindDeviceIpThread()
         {
             UdpClient udpClient = null;
             IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000); ;

@@ -151,7 +151,7 @@ namespace MI610ThirdEdition.Tests
                 Button export = host.Get<Button>("btn_exportLog");
                 host.Ui(() => export.Enabled = false);
                 List<string> offUi = host.OffUiThread("btn_exportLog");
-                AfterDialog(host, "mPath_save", path, "mIsExportRecord", "ExportRecord2");
+                AfterDialog(host, "mPath_save", path, "mIsExportRecord", "ExportRecords");
                 host.WaitStatus(OK + " : 21");
                 Assert.True(host.WaitFor(() => export.Enabled && export.Text == "Export"));
                 Assert.Empty(offUi);
