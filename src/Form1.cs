@@ -73,7 +73,7 @@ namespace MI610ThirdEdition
         private string mPath = "";
         private string mPath_save = "";
 
-        Dictionary<string, string> model_IP_Port = new Dictionary<string, string>();
+        Dictionary<string, string> mFoundIpPorts = new Dictionary<string, string>();
 
         private DoubleBufferListView mListView;
         private SkinButton mBtnConnect;

@@ -270,7 +270,7 @@ namespace MI610ThirdEdition
                 {
                     mIsFinding = true;
                     this.btn_GetIP.ForeColor = Color.Red;
-                    model_IP_Port.Clear();
+                    mFoundIpPorts.Clear();
 
                     this.btn_GetIP.Text = MulitLanguages.BUTTON_STOP;
                     WriteLogcat(1, "Searching...");
@@ -400,17 +400,17 @@ namespace MI610ThirdEdition
                     // when a search starts, so each reply is added there.
                     RunOnUiThread(() =>
                     {
-                        int index = model_IP_Port.Keys.ToList().FindIndex(x => x == deviceIP);
+                        int index = mFoundIpPorts.Keys.ToList().FindIndex(x => x == deviceIP);
                         if (index == -1)
                         {
-                            model_IP_Port.Add(deviceIP, devicePort);
+                            mFoundIpPorts.Add(deviceIP, devicePort);
 
-                            if (model_IP_Port.Count > 0)
+                            if (mFoundIpPorts.Count > 0)
                             {
                                 cb_TCP_ip.Items.Clear();
-                                cb_TCP_ip.Items.AddRange(model_IP_Port.Keys.ToArray());
+                                cb_TCP_ip.Items.AddRange(mFoundIpPorts.Keys.ToArray());
                                 // Selecting index 0 raises cb_TCP_ip_SelectedIndexChanged, which fills
-                                // the port box from model_IP_Port.
+                                // the port box from mFoundIpPorts.
                                 cb_TCP_ip.SelectedIndex = 0;
                             }
                         }
@@ -611,9 +611,9 @@ namespace MI610ThirdEdition
         private void cb_TCP_ip_SelectedIndexChanged(object sender, EventArgs e)
         {
             string key = cb_TCP_ip.Text;
-            if (model_IP_Port.ContainsKey(key))
+            if (mFoundIpPorts.ContainsKey(key))
             {
-                txt_TCP_port.Text = model_IP_Port[key];
+                txt_TCP_port.Text = mFoundIpPorts[key];
             }
         }
 
