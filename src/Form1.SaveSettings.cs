@@ -641,7 +641,7 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Handshakes with the reader and compares its module type with the one read earlier. When
         /// checkMode is 1, only the type is checked. Otherwise the module's band is read back and
-        /// compared with readerMode. A mismatch shows a message and returns false.
+        /// compared with mFrequencyType. A mismatch shows a message and returns false.
         /// </summary>
         private bool CheckUhfModule(int checkMode)
         {
@@ -718,7 +718,7 @@ namespace MI610ThirdEdition
                 bean.freqQuality = freqQuality;
                 bean.startFreq = startFreq;
             }
-            if (this.GetReadFequencyType(bean) != this.readerMode)
+            if (this.GetReadFequencyType(bean) != this.mFrequencyType)
             {
                 ShowMessage(0, MulitLanguages.MESSAGE_MODULE_FREQUENCY_ERROR);
                 return false;
@@ -729,7 +729,7 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Maps a module to its band: 1 for a start frequency at or above 902000 or for area 2, and
         /// 2 for a lower frequency or for area 3. Type 2 is always 1. Any other type or area
-        /// returns -1, which never equals readerMode 1 or 2.
+        /// returns -1, which never equals mFrequencyType 1 or 2.
         /// </summary>
         private int GetReadFequencyType(UHFConfigerBean bean)
         {
@@ -823,13 +823,13 @@ namespace MI610ThirdEdition
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
-                        if (readerMode == 1)
+                        if (mFrequencyType == 1)
                         {
                             startFreq = (902000 + (500 * startInde));
                             freqQuantity = (byte)(endIndx - startInde);
                             freqSpace = (byte)50;
                         }
-                        else if (readerMode == 2)
+                        else if (mFrequencyType == 2)
                         {
                             startFreq = (865000 + (500 * startInde));
                             freqQuantity = (byte)(endIndx - startInde);
@@ -856,7 +856,7 @@ namespace MI610ThirdEdition
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
-                        if (readerMode == 1)
+                        if (mFrequencyType == 1)
                         {
                             // In band 1, type 3 allows at most 9 channels: the difference between
                             // indexes can be at most 8.
@@ -869,7 +869,7 @@ namespace MI610ThirdEdition
                             freqQuantity = (byte)(endIndx - startInde + 1);
                             freqSpace = (byte)1;
                         }
-                        else if (readerMode == 2)
+                        else if (mFrequencyType == 2)
                         {
                             area = 3;
                             // In band 2, the displayed frequency texts are looked up in

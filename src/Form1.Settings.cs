@@ -426,7 +426,7 @@ namespace MI610ThirdEdition
                 // selects index 6. An index past the 52 entries throws, and the exception reaches
                 // the catch in ShowConfiger.
                 mComEndFreq.SelectedIndex = mReadUHFConfigerBean.startFreq + mReadUHFConfigerBean.freqQuality - 1;
-                readerMode = 1;
+                mFrequencyType = 1;
             }
             else
             {
@@ -451,7 +451,7 @@ namespace MI610ThirdEdition
                 // throws, and ShowConfiger reports it as a frequency error.
                 mComStartFreq.SelectedIndex = mM610FreqToLdrFreq[start.ToString()];
                 mComEndFreq.SelectedIndex = mM610FreqToLdrFreq[end.ToString()];
-                readerMode = 2;
+                mFrequencyType = 2;
             }
         }
 
@@ -522,7 +522,7 @@ namespace MI610ThirdEdition
                     mComEndFreq.SelectedIndex = imax;
                 }
             }
-            readerMode = 1;
+            mFrequencyType = 1;
         }
 
         /// <summary>
@@ -566,7 +566,7 @@ namespace MI610ThirdEdition
                             mComStartFreq.SelectedIndex = (startFreq - ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M) / ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                             mComEndFreq.SelectedIndex = ((startFreq - ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M) / ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K) + freqQuantity;
 
-                            readerMode = 1;
+                            mFrequencyType = 1;
 
                             #endregion
                         }
@@ -589,7 +589,7 @@ namespace MI610ThirdEdition
                             mComStartFreq.SelectedIndex = (startFreq - ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M) / ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                             mComEndFreq.SelectedIndex = ((startFreq - ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M) / ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K) + freqQuantity;
 
-                            readerMode = 2;
+                            mFrequencyType = 2;
 
                             #endregion
                         }

@@ -24,7 +24,7 @@ namespace MI610ThirdEdition
 
         private bool mIsSaveing;
 
-        private byte readerMode;
+        private byte mFrequencyType;
 
         private byte mReadType;
 
