@@ -22,7 +22,7 @@ namespace MI610ThirdEdition
             // This stays true on every failure path except a failed admin login. It decides
             // whether ALL_ERROR disconnects and logs a connect or configuration error, or only
             // logs an ID failure and re-enables the connect buttons.
-            bool isCanOpenSerialPort = true;
+            bool isDisconnectOnError = true;
             byte[] recvBuf = new byte[255];
             byte len=0;
             byte compoundId = 0;
@@ -68,7 +68,7 @@ namespace MI610ThirdEdition
 
             // This is cleared only for the span of the admin login call. A login failure therefore
             // takes the ID-failure branch in ALL_ERROR and keeps the port open.
-            isCanOpenSerialPort = false;
+            isDisconnectOnError = false;
             nRet = ProtocoHelper.UHFVerifyAdmin(mAddr, ref (mAccount[0]), 16,ref (mPwd[0]),16);
             if (nRet != ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -76,7 +76,7 @@ namespace MI610ThirdEdition
                 goto  ALL_ERROR;
             }
             // It is restored right after a successful login, so later failures disconnect again.
-            isCanOpenSerialPort = true;
+            isDisconnectOnError = true;
 
             lock (mLockObject)
             {
@@ -368,15 +368,15 @@ namespace MI610ThirdEdition
                 if (!mIsConnecting) goto ALL_ERROR;
             }
 
-            Int32 temp = 0;
-            nRet = ProtocoHelper.UHFGetBaudrate(mAddr , ref temp);
+            Int32 baudrate = 0;
+            nRet = ProtocoHelper.UHFGetBaudrate(mAddr , ref baudrate);
             if (nRet != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isErrorExit = true;
                 goto  ALL_ERROR;
             }
             // The baud rate is stored as its decimal text, e.g. 115200 becomes "115200".
-            mReadUHFConfigerBean.baudrate = temp.ToString();
+            mReadUHFConfigerBean.baudrate = baudrate.ToString();
             lock (mLockObject)
             {
                 Thread.Sleep(20);
@@ -587,7 +587,7 @@ ALL_ERROR:
                 mIsConnecting = false;
                 if (isErrorExit)
                 {
-                    if (isCanOpenSerialPort)
+                    if (isDisconnectOnError)
                     {
                             // The disconnect handler runs while mLockObject is still held.
                             btn_disConnect_Click(null, null);

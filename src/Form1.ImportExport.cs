@@ -414,15 +414,15 @@ namespace MI610ThirdEdition
                 WriteLogcat(1, MulitLanguages.lab_account + "：" + MulitLanguages.MESSAGE_Not_Empty);
                 return;
             }
-            byte[] byteB = null;
+            byte[] accountBytes = null;
             try
             {
-                byteB = System.Text.Encoding.ASCII.GetBytes(tag);
+                accountBytes = System.Text.Encoding.ASCII.GetBytes(tag);
                 // mAccount holds 16 bytes. It is cleared so a shorter account leaves no old bytes
                 // behind. An account longer than 16 ASCII bytes makes Array.Copy throw, which is
                 // reported as a format error.
                 System.Array.Clear(mAccount, 0, 16);
-                System.Array.Copy(byteB, 0, mAccount, 0, byteB.Length);
+                System.Array.Copy(accountBytes, 0, mAccount, 0, accountBytes.Length);
             }
             catch (Exception)
             {
@@ -436,13 +436,13 @@ namespace MI610ThirdEdition
                 WriteLogcat(1, MulitLanguages.lab_pwd + "：" + MulitLanguages.MESSAGE_Not_Empty);
                 return;
             }
-            byte[] byteC = null;
+            byte[] pwdBytes = null;
             try
             {
-                byteC = System.Text.Encoding.ASCII.GetBytes(tag);
+                pwdBytes = System.Text.Encoding.ASCII.GetBytes(tag);
                 // The password follows the same 16-byte rule as the account.
                 System.Array.Clear(mPwd, 0, 16);
-                System.Array.Copy(byteC, 0, mPwd, 0, byteC.Length);
+                System.Array.Copy(pwdBytes, 0, mPwd, 0, pwdBytes.Length);
             }
             catch (Exception)
             {
@@ -902,22 +902,22 @@ namespace MI610ThirdEdition
             // The user buffer holds four bytes per user. The 255-byte reply buffer fits one batch
             // of 50 users, which is 200 bytes.
             byte[] bytes = new byte[num * 4];
-            byte[] bytes2 = new byte[255];
+            byte[] batchBytes = new byte[255];
             byte length = 0;
-            byte small = 0;
-            ushort large = 0;
-            while ((num - large) > 0)
+            byte batch = 0;
+            ushort offset = 0;
+            while ((num - offset) > 0)
             {
-                if ((num - large) >= 50)
+                if ((num - offset) >= 50)
                 {
-                    small = 50;
+                    batch = 50;
                 }
                 else
                 {
-                    small = (byte)(num - large);
+                    batch = (byte)(num - offset);
                 }
 
-                if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, large, small, ref length, ref bytes2[0]) != 0)
+                if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, offset, batch, ref length, ref batchBytes[0]) != 0)
                 {
                     mIsImportUser = false;
                     return false;
@@ -925,11 +925,11 @@ namespace MI610ThirdEdition
                 // Progress advances by the count the reader returned, not the count requested, so
                 // a short reply is asked for again from the new offset. A reply with no users
                 // means the reader has no more, for example after a delete: keep what came.
-                Array.Copy(bytes2, 0, bytes, large * 4, length * 4);
-                large += length;
+                Array.Copy(batchBytes, 0, bytes, offset * 4, length * 4);
+                offset += length;
                 if (length == 0)
                 {
-                    Array.Resize(ref bytes, large * 4);
+                    Array.Resize(ref bytes, offset * 4);
                     break;
                 }
 
@@ -964,10 +964,10 @@ namespace MI610ThirdEdition
         private void ExportUsers()
         {
             ushort num = 0;
-            byte[] bytes2 = new byte[255];
+            byte[] batchBytes = new byte[255];
             byte length = 0;
-            byte small = 0;
-            ushort large = 0;
+            byte batch = 0;
+            ushort offset = 0;
             try
             {
                 if (ProtocoHelper.UHFGetAIOUserCount(mAddr, ref num) != ProtocoHelper.DEVICE_ERROR_OK)
@@ -977,28 +977,28 @@ namespace MI610ThirdEdition
                 }
                 Thread.Sleep(50);
                 byte[] bytes = new byte[num * 4];
-                while ((num - large) > 0)
+                while ((num - offset) > 0)
                 {
-                    if ((num - large) >= 50)
+                    if ((num - offset) >= 50)
                     {
-                        small = 50;
+                        batch = 50;
                     }
                     else
                     {
-                        small = (byte)(num - large);
+                        batch = (byte)(num - offset);
                     }
                     Thread.Sleep(30);
-                    if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, large, small, ref length, ref bytes2[0]) != 0)
+                    if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, offset, batch, ref length, ref batchBytes[0]) != 0)
                     {
                         WriteLogcat(1, MulitLanguages.MESSAGE_AIO_Fail);
                         return;
                     }
-                    Array.Copy(bytes2, 0, bytes, large * 4, length * 4);
-                    large += length;
+                    Array.Copy(batchBytes, 0, bytes, offset * 4, length * 4);
+                    offset += length;
                     // A reply with no users means the reader has no more: write what came.
                     if (length == 0)
                     {
-                        Array.Resize(ref bytes, large * 4);
+                        Array.Resize(ref bytes, offset * 4);
                         break;
                     }
 
@@ -1026,7 +1026,7 @@ namespace MI610ThirdEdition
                     return;
                 }
                 // The count shown is the number of users actually received.
-                WriteLogcat(0, MulitLanguages.MESSAGE_AIO_Success + " : " + large.ToString());
+                WriteLogcat(0, MulitLanguages.MESSAGE_AIO_Success + " : " + offset.ToString());
             }
             finally
             {

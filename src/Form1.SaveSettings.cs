@@ -46,13 +46,13 @@ namespace MI610ThirdEdition
             if (!CheckUhfModule(0))
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             // ret is still 0 here, so this check only fails if DEVICE_ERROR_OK is not 0.
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
@@ -62,7 +62,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
 
@@ -70,28 +70,28 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetNotTakeCardAwayTime(mAddr, mSaveConfigerBean.tagNotTakeCardAwayTime);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //6.蜂鸣器和灯状态
@@ -106,14 +106,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //7.触发时间
@@ -121,14 +121,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //8.工作模式
@@ -136,14 +136,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //9.韦根模式
@@ -151,14 +151,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //9.设置韦根数据格式
@@ -166,14 +166,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //10.输出间隔
@@ -181,14 +181,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // A module of type 3 sets its work area before its frequency. The frequency values are
@@ -199,14 +199,14 @@ namespace MI610ThirdEdition
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     isError = true;
-                    goto retes;
+                    goto EXIT;
                 }
                 lock (mLockObject)
                 {
                     Thread.Sleep(20);
                     if (!mIsSaveing)
                     {
-                        goto retes;
+                        goto EXIT;
                     }
                 }
                 // If the frequency write fails, the method waits up to 1.5 s (15 × 100 ms) and
@@ -220,14 +220,14 @@ namespace MI610ThirdEdition
                         Thread.Sleep(100);
                         if (!mIsSaveing)
                         {
-                            goto retes;
+                            goto EXIT;
                         }
                     }
                     ret = ProtocoHelper.UHFSetReaderFrequency(mAddr, mReadUHFConfigerBean.moduleType, mSaveConfigerBean.freqSpace, mSaveConfigerBean.freqQuality, mSaveConfigerBean.startFreq);
                     if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         isError = true;
-                        goto retes;
+                        goto EXIT;
                     }
                 }
             }
@@ -241,14 +241,14 @@ namespace MI610ThirdEdition
                         Thread.Sleep(100);
                         if (!mIsSaveing)
                         {
-                            goto retes;
+                            goto EXIT;
                         }
                     }
                     ret = ProtocoHelper.UHFSetReaderFrequency(mAddr, mReadUHFConfigerBean.moduleType, mSaveConfigerBean.freqSpace, mSaveConfigerBean.freqQuality, mSaveConfigerBean.startFreq);
                     if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         isError = true;
-                        goto retes;
+                        goto EXIT;
                     }
                 }
             }
@@ -257,7 +257,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Module type 3 takes its power value from m610Power. That value is on the scale
@@ -273,14 +273,14 @@ namespace MI610ThirdEdition
                         Thread.Sleep(100);
                         if (!mIsSaveing)
                         {
-                            goto retes;
+                            goto EXIT;
                         }
                     }
                     ret = ProtocoHelper.UHFSetM610Power(mAddr, mSaveConfigerBean.m610Power);
                     if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         isError = true;
-                        goto retes;
+                        goto EXIT;
                     }
                 }
                 lock (mLockObject)
@@ -288,7 +288,7 @@ namespace MI610ThirdEdition
                     Thread.Sleep(20);
                     if (!mIsSaveing)
                     {
-                        goto retes;
+                        goto EXIT;
                     }
                 }
             }
@@ -302,14 +302,14 @@ namespace MI610ThirdEdition
                         Thread.Sleep(100);
                         if (!mIsSaveing)
                         {
-                            goto retes;
+                            goto EXIT;
                         }
                     }
                     ret = ProtocoHelper.UHFSetReaderPower(mAddr, mSaveConfigerBean.power);
                     if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         isError = true;
-                        goto retes;
+                        goto EXIT;
 
                     }
                 }
@@ -319,7 +319,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // The address and baud rate are written after the steps that still need the current
@@ -328,14 +328,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // baudrate is converted to int when sent. If the text is not a number, Convert.ToInt32
@@ -344,14 +344,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Only the first four bytes are sent. The remaining bytes of the 255-byte buffer stay
@@ -365,14 +365,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             settings_485[0] = 0x00;
@@ -385,35 +385,35 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetReaderFunc(mAddr, mSaveConfigerBean.outputMode);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetTransparentTransmissionModeSwitch(mAddr, mSaveConfigerBean.transferModeSwitch);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
 
             lock (mLockObject)
@@ -421,7 +421,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Only module type 3 gets this command, which uses a fixed argument of 0x01. For other
@@ -432,7 +432,7 @@ namespace MI610ThirdEdition
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     isError = true;
-                    goto retes;
+                    goto EXIT;
                 }
             }
             lock (mLockObject)
@@ -440,52 +440,52 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Verify mode sits in the low nibble and DeviceMode in the high nibble. For example,
             // verifyMode 1 and DeviceMode 2 give 0x21.
-            byte tmp = (byte)((byte)(mSaveConfigerBean.verifyMode) | (byte)(mSaveConfigerBean.DeviceMode << 4));
-            ret = ProtocoHelper.UHFSetAIOMode(mAddr, tmp);
+            byte aioMode = (byte)((byte)(mSaveConfigerBean.verifyMode) | (byte)(mSaveConfigerBean.DeviceMode << 4));
+            ret = ProtocoHelper.UHFSetAIOMode(mAddr, aioMode);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetReadArea(mAddr, mSaveConfigerBean.readArea);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetOpenDoorTime(mAddr, mSaveConfigerBean.openDoorTime);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // There is no pause or cancel check between the Bluetooth write and the AIO
@@ -494,13 +494,13 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             ret = ProtocoHelper.UHFSetAIOUserVerifyParam(mAddr, mSaveConfigerBean.AIO_Reverse, mSaveConfigerBean.AIO_StartByte, mSaveConfigerBean.AIO_Length);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
 
             lock (mLockObject)
@@ -508,7 +508,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Network block layout. Byte 0 is the mode. Bytes 1–4 are the local IP, 5–8 the subnet
@@ -531,7 +531,7 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             // The cached mode flags are updated only after every write has succeeded. DeviceMode 0
             // means reader mode, verifyMode 0 means ID verification, and readArea 2 means TID
@@ -620,7 +620,7 @@ namespace MI610ThirdEdition
         // Every exit path ends here. A failure is logged with the reader's return code, using a
         // different message for a normal save (mSaveType 0) and a factory reset. A cancel is not
         // logged.
-        retes:
+        EXIT:
             lock (mLockObject)
             {
                 if (isError)

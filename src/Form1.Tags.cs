@@ -611,8 +611,8 @@ namespace MI610ThirdEdition
             mComLEDStandbySataus.Items.AddRange(LED);
             mComLEDReadCardStatus.Items.AddRange(LED);
 
-            string[] temp = { "9600", "19200", "38400", "57600", "115200" };
-		    mComBaudrate.Items.AddRange(temp);
+            string[] baudrates = { "9600", "19200", "38400", "57600", "115200" };
+		    mComBaudrate.Items.AddRange(baudrates);
 
             //login page"
             gb_ChangeInfo.Text = MulitLanguages.gb_ChangeInfo;

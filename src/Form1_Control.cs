@@ -51,18 +51,18 @@ namespace MI610ThirdEdition
                     return;
                 }
 
-                SaveFileDialog saveFile1 = new SaveFileDialog();
-                saveFile1.Title = MulitLanguages.SAVE_DIALOG_TILE;
-                saveFile1.Filter = "Excel文件|*.xlsx|Excel文件|*.xls";
-                saveFile1.DefaultExt = "*.xlsx";
-                saveFile1.FileName = "Record.xlsx";
-                saveFile1.RestoreDirectory = true;
-                if (saveFile1.ShowDialog() == DialogResult.Cancel)
+                SaveFileDialog saveFile = new SaveFileDialog();
+                saveFile.Title = MulitLanguages.SAVE_DIALOG_TILE;
+                saveFile.Filter = "Excel文件|*.xlsx|Excel文件|*.xls";
+                saveFile.DefaultExt = "*.xlsx";
+                saveFile.FileName = "Record.xlsx";
+                saveFile.RestoreDirectory = true;
+                if (saveFile.ShowDialog() == DialogResult.Cancel)
                 {
                     return;
                 }
 
-                mPath_save = saveFile1.FileName;
+                mPath_save = saveFile.FileName;
 
                 // Set before the worker starts. ExportRecords polls it to cancel, and its finally
                 // block clears it.
@@ -498,9 +498,9 @@ namespace MI610ThirdEdition
         {
             cb_AIO_Length.Items.Clear();
 
-            int ui8Start = Convert.ToInt32(cb_AIO_StartByte.Text.Trim());
+            int startByte = Convert.ToInt32(cb_AIO_StartByte.Text.Trim());
 
-            for (int i = 1; i <= (12 - ui8Start); i++)
+            for (int i = 1; i <= (12 - startByte); i++)
             {
                 cb_AIO_Length.Items.Add(i.ToString());
             }
@@ -623,9 +623,9 @@ namespace MI610ThirdEdition
         /// </summary>
         private byte[] GetPwd()
         {
-            byte[] tmp;
+            byte[] pwd;
 
-            tmp = null;
+            pwd = null;
             string value = txt_Tag_Pwd.Text.Trim();
             try
             {
@@ -633,14 +633,14 @@ namespace MI610ThirdEdition
                 {
                     throw new Exception();
                 }
-                tmp = Utils.HexStringToByteArray(value);
+                pwd = Utils.HexStringToByteArray(value);
             }
             catch (Exception)
             {
                 WriteLogcat(1, lab_Tag_Pwd.Text + "：" + MulitLanguages.MESSAGE_Format_err);
                 return null;
             }
-            return tmp;
+            return pwd;
         }
 
         private void btn_Write_Epc_Click(object sender, EventArgs e)
