@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 using MI610ThirdEdition.Util;
+using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
@@ -33,9 +34,9 @@ namespace MI610ThirdEdition
 
             // Read type 1 first checks the UHF module on channel 0. If that check fails, it exits
             // as an error before the handshake.
-            if (mReadType == 1)
+            if (mReadType == ProtocoHelper.FLAG_READ_CONFIGER)
             {
-                if (!CheckUhfModule(0))
+                if (!CheckUhfModule(ConstantValue.CHECK_MODULE_TYPE_AND_FREQUENCY))
                 {
                     isErrorExit = true;
                     goto  ALL_ERROR;
@@ -115,7 +116,7 @@ namespace MI610ThirdEdition
                 if (!mIsConnecting) goto ALL_ERROR;
             }
 
-            if (moduleType == 3)
+            if (moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 // recvBuf.Length is 255, so the cast to byte does not truncate it.
                 nRet = ProtocoHelper.UHFGetM610FirmwareVersion(mAddr, ref recvBuf[0], ref len,(byte)(recvBuf.Length));
@@ -217,7 +218,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsConnecting) goto ALL_ERROR;
             }
-            if (moduleType!=3)
+            if (moduleType!=ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 nRet = ProtocoHelper.UHFGetReaderPower(mAddr, ref recvBuf[0]);
                 if (nRet != ProtocoHelper.DEVICE_ERROR_OK)
@@ -253,7 +254,7 @@ namespace MI610ThirdEdition
 
             // Type 3 reads the work area first. After that, both branches read the frequency the
             // same way, with one delayed retry.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 nRet = ProtocoHelper.UHFGetWorkArea(mAddr, ref countryCode);
                 if (nRet != ProtocoHelper.DEVICE_ERROR_OK)
@@ -593,7 +594,7 @@ ALL_ERROR:
                             btn_disConnect_Click(null, null);
                             // Read type 0 reports a connect failure. Any other read type reports a
                             // configuration error.
-                            if (mReadType == 0)
+                            if (mReadType == ProtocoHelper.FLAG_READ_DEVICE_SETTINGS)
                             {
                                 WriteLogcat(nRet, MulitLanguages.MESSAGE_CONNECT_FAIL);
                             }

@@ -18,6 +18,7 @@ using MI610ThirdEdition.Util;
 using MI610ThirdEdition.Bean;
 using System.Net.Sockets;
 using System.Linq;
+using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
@@ -263,13 +264,13 @@ namespace MI610ThirdEdition
                 temp = Convert.ToInt32(settings.OutputMode);
                 switch (temp)
                 {
-                    case 2:
+                    case ConstantValue.OUTPUT_MODE_WG:
                         mRBtnWgMode.Checked = true;
                         break;
-                    case 3:
+                    case ConstantValue.OUTPUT_MODE_485:
                         mRBtnRs485Mode.Checked = true;
                         break;
-                    case 4:
+                    case ConstantValue.OUTPUT_MODE_TCP:
                         mRBtnTcpMode.Checked = true;
                         break;
                     default:
@@ -467,7 +468,7 @@ namespace MI610ThirdEdition
                     return;
                 }
                 
-                mReadType = 0;
+                mReadType = ProtocoHelper.FLAG_READ_DEVICE_SETTINGS;
 
                 Thread deviceThread = new Thread (ConnenctDeviceThread);
                 deviceThread.IsBackground = true;
@@ -516,7 +517,7 @@ namespace MI610ThirdEdition
                         return;
                     }
                 }
-                mReadType = 0;
+                mReadType = ProtocoHelper.FLAG_READ_DEVICE_SETTINGS;
                 Thread deviceThread = new Thread(ConnenctDeviceThread);
                 deviceThread.IsBackground = true;
                 deviceThread.Start();
@@ -571,7 +572,7 @@ namespace MI610ThirdEdition
                 btn_GetIP.Enabled = true;
                 return;
             }
-            mReadType = 0;
+            mReadType = ProtocoHelper.FLAG_READ_DEVICE_SETTINGS;
             Thread deviceThread = new Thread(ConnenctDeviceThread);
             deviceThread.IsBackground = true;
             deviceThread.Start();
@@ -917,7 +918,7 @@ namespace MI610ThirdEdition
                     batch = (byte)(num - offset);
                 }
 
-                if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, offset, batch, ref length, ref batchBytes[0]) != 0)
+                if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, offset, batch, ref length, ref batchBytes[0]) != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     mIsImportUser = false;
                     return false;
@@ -988,7 +989,7 @@ namespace MI610ThirdEdition
                         batch = (byte)(num - offset);
                     }
                     Thread.Sleep(30);
-                    if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, offset, batch, ref length, ref batchBytes[0]) != 0)
+                    if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, offset, batch, ref length, ref batchBytes[0]) != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         WriteLogcat(1, MulitLanguages.MESSAGE_AIO_Fail);
                         return;

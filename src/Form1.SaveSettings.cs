@@ -12,6 +12,7 @@ using NPOI.XSSF.UserModel;
 using Newtonsoft.Json;
 using System.IO.Ports;
 using System.Management;
+using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
 
 
@@ -43,7 +44,7 @@ namespace MI610ThirdEdition
             // Checks that the connected module type and frequency band still match what was read
             // at connect time. This stops settings meant for one module or band from being written
             // to a different reader.
-            if (!CheckUhfModule(0))
+            if (!CheckUhfModule(ConstantValue.CHECK_MODULE_TYPE_AND_FREQUENCY))
             {
                 isError = true;
                 goto EXIT;
@@ -193,7 +194,7 @@ namespace MI610ThirdEdition
             }
             // A module of type 3 sets its work area before its frequency. The frequency values are
             // then sent with that area already active. Other module types have no area step.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 ret = ProtocoHelper.UHFSetWorkArea(mAddr, mSaveConfigerBean.area);
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
@@ -263,7 +264,7 @@ namespace MI610ThirdEdition
             // Module type 3 takes its power value from m610Power. That value is on the scale
             // produced by UhfGetReaderPower, which multiplies by 100. Other module types use
             // power. Both paths retry once after a wait of up to 1.5 s.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 ret = ProtocoHelper.UHFSetM610Power(mAddr, mSaveConfigerBean.m610Power);
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
@@ -426,9 +427,9 @@ namespace MI610ThirdEdition
             }
             // Only module type 3 gets this command, which uses a fixed argument of 0x01. For other
             // module types this step is skipped.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
-                ret = ProtocoHelper.UHFSetM610Configer(mAddr, (byte)0x01);
+                ret = ProtocoHelper.UHFSetM610Configer(mAddr, ConstantValue.ENABLE_M610_CONFIG);
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     isError = true;
@@ -560,7 +561,7 @@ namespace MI610ThirdEdition
             {
                 mIsReadTid = false;
             }
-            if (mSaveType == 0)
+            if (mSaveType == ProtocoHelper.SAVE_CONFIGER)
             {
                 WriteLogcat(0, MulitLanguages.MESSAGE_SAVED);
             }
@@ -625,7 +626,7 @@ namespace MI610ThirdEdition
             {
                 if (isError)
                 {
-                    if (mSaveType == 0)
+                    if (mSaveType == ProtocoHelper.SAVE_CONFIGER)
                     {
                         WriteLogcat(ret, MulitLanguages.MESSAGE_SAVE_FAILED);
                     }
@@ -676,14 +677,14 @@ namespace MI610ThirdEdition
                 ShowMessage(0, MulitLanguages.MESSAGE_IMPORT_MODULE_TYPE_ERROR);
                 return false;
             }
-            if (checkMode == 1)
+            if (checkMode == ConstantValue.CHECK_MODULE_TYPE)
             {
                 return true;
             }
             Thread.Sleep(20);
             // Module type 3 reports its band through the work area. Other module types report it
             // through their start frequency.
-            if (moduleType == 3)
+            if (moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 ret = ProtocoHelper.UHFGetWorkArea(mAddr, ref area);
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
@@ -736,10 +737,10 @@ namespace MI610ThirdEdition
             int ret = -1;
             switch (bean.moduleType)
             {
-                case 0:
-                case 1:
+                case ProtocoHelper.MODULE_UM100_A:
+                case ProtocoHelper.MODULE_UM100_B:
                     {
-                        if (bean.startFreq >= 902000)
+                        if (bean.startFreq >= ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M)
                         {
                             ret = 1;
                         }
@@ -749,18 +750,18 @@ namespace MI610ThirdEdition
                         }
                         break;
                     }
-                case 2:
+                case ProtocoHelper.MODULE_IM300:
                     {
                         ret = 1;
                         break;
                     }
-                case 3:
+                case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
                     {
-                        if (bean.area == 2)
+                        if (bean.area == ProtocoHelper.READ_AREA_M610_USA)
                         {
                             ret = 1;
                         }
-                        else if (bean.area == 3)
+                        else if (bean.area == ProtocoHelper.READ_AREA_M610_EUROPE)
                         {
                             ret = 2;
                         }
@@ -779,20 +780,20 @@ namespace MI610ThirdEdition
         {
             switch (readerType)
             {
-                case 0:
+                case ProtocoHelper.MODULE_UM100_A:
                     {
                         return (byte)((mComPower.SelectedIndex) + 10);
                     }
-                case 1:
+                case ProtocoHelper.MODULE_UM100_B:
                     {
                         return (byte)((mComPower.SelectedIndex) + 18);
                     }
-                case 3:
+                case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
                     {
                         M610PowerRange r = M610PowerRange.GetPowerRange(hardwareVersion);
                         return ((mComPower.SelectedIndex + r.getMinPower()) * 100);
                     }
-                case 2:
+                case ProtocoHelper.MODULE_IM300:
                     {
                         return (byte)(mComPower.SelectedIndex);
                     }
@@ -816,8 +817,8 @@ namespace MI610ThirdEdition
             endIndx = mComEndFreq.SelectedIndex;
             switch (readerType)
             {
-                case 0:
-                case 1:
+                case ProtocoHelper.MODULE_UM100_A:
+                case ProtocoHelper.MODULE_UM100_B:
                     {
                         if (endIndx <= startInde)
                         {
@@ -825,19 +826,19 @@ namespace MI610ThirdEdition
                         }
                         if (mFrequencyType == 1)
                         {
-                            startFreq = (902000 + (500 * startInde));
+                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
                             freqQuantity = (byte)(endIndx - startInde);
                             freqSpace = (byte)50;
                         }
                         else if (mFrequencyType == 2)
                         {
-                            startFreq = (865000 + (500 * startInde));
+                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
                             freqQuantity = (byte)(endIndx - startInde);
                             freqSpace = (byte)50;
                         }
                         break;
                     }
-                case 2:
+                case ProtocoHelper.MODULE_IM300:
                     {
                         if (endIndx <= startInde)
                         {
@@ -850,7 +851,7 @@ namespace MI610ThirdEdition
                         freqQuantity = (byte)(endIndx + 1);
                         break;
                     }
-                case 3:
+                case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
                     {
                         if (endIndx < startInde)
                         {
@@ -864,14 +865,14 @@ namespace MI610ThirdEdition
                             {
                                 throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR_QUANTITY);
                             }
-                            area = 2;
+                            area = ProtocoHelper.READ_AREA_M610_USA;
                             startFreq = startInde;
                             freqQuantity = (byte)(endIndx - startInde + 1);
                             freqSpace = (byte)1;
                         }
                         else if (mFrequencyType == 2)
                         {
-                            area = 3;
+                            area = ProtocoHelper.READ_AREA_M610_EUROPE;
                             // In band 2, the displayed frequency texts are looked up in
                             // mLdrFreqToM610Freq. If a text is not in the map, the lookup throws
                             // KeyNotFoundException.

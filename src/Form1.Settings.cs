@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Threading;
 
 using MI610ThirdEdition.Bean;
+using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
@@ -214,13 +215,13 @@ namespace MI610ThirdEdition
 
                     switch (mReadUHFConfigerBean.outputMode)
                     {
-                        case 0x02:
+                        case ConstantValue.OUTPUT_MODE_WG:
                             mRBtnWgMode.Checked = true;
                             break;
-                        case 0x03:
+                        case ConstantValue.OUTPUT_MODE_485:
                             mRBtnRs485Mode.Checked = true;
                             break;
-                        case 0x04:
+                        case ConstantValue.OUTPUT_MODE_TCP:
                             mRBtnTcpMode.Checked = true;
                             break;
                     }
@@ -240,7 +241,7 @@ namespace MI610ThirdEdition
 
                     #region 普通模式 传输模式
 
-                    if (mReadUHFConfigerBean.transferModeSwitch == 1)
+                    if (mReadUHFConfigerBean.transferModeSwitch == ProtocoHelper.TRANSFER_MODE_ON)
                     {
                         mRBtnOrdinaryMode.Checked = false;
                         mRBtnTransmissionMode.Checked = true;
@@ -360,7 +361,7 @@ namespace MI610ThirdEdition
             {
                 OnSetM610Frequency();
             }
-            else if (mReadUHFConfigerBean.moduleType == 2)
+            else if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_IM300)
             {
                 // Country 0 is always used for this module type.
                 Int32 selCountry = 0;
@@ -407,11 +408,11 @@ namespace MI610ThirdEdition
             // The cast applies before the multiply, so the fraction is dropped and only whole MHz
             // is compared: 920.125 gives 920000, 865.1 gives 865000.
             area = (Int32)baseFreq * 1000;
-            if (area >= 902000)
+            if (area >= ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M)
             {
                 // Every band at or above 902 MHz gets the same list, starting at 902000 regardless
                 // of baseFreq.
-                area = 902000;
+                area = ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M;
                 // 52 entries spaced freqSpace * 500 kHz; with freqSpace 1 the list runs 902000,
                 // 902500, ... 927500.
                 for (int i = 0; i < 52; i++)
@@ -419,7 +420,7 @@ namespace MI610ThirdEdition
                     strFreq = area.ToString();
                     mComStartFreq.Items.Add(strFreq);
                     mComEndFreq.Items.Add(strFreq);
-                    area += mReadUHFConfigerBean.freqSpace * 500;
+                    area += mReadUHFConfigerBean.freqSpace * ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                 }
                 mComStartFreq.SelectedIndex = mReadUHFConfigerBean.startFreq;
                 // The end index is start + quantity - 1; for example, start 4 with quantity 3
@@ -432,13 +433,13 @@ namespace MI610ThirdEdition
             {
                 // Recomputed with the fraction kept: 865.1 gives 865100.
                 area = (Int32)(baseFreq * 1000);
-                Int32 cnFre = 865000;
+                Int32 cnFre = ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M;
                 // The lower list is always the seven values 865000 to 868000 in 500 kHz steps.
                 for (int i = 0; i < 7; i++)
                 {
                     mComStartFreq.Items.Add(cnFre.ToString());
                     mComEndFreq.Items.Add(cnFre.ToString());
-                    cnFre += 500;
+                    cnFre += ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                 }
                 // The device counts channels of freqSpace * 200 kHz, as the save writes them from
                 // mLdrFreqToM610Freq. For example, area 865100, startFreq 1 and freqSpace 2 give
@@ -700,7 +701,7 @@ namespace MI610ThirdEdition
                     {
                         mLabStatus.Text = logcat;
                     }
-                    if (status == 0)
+                    if (status == ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         mLabStatus.ForeColor = Color.Black;
                     }
@@ -742,7 +743,7 @@ namespace MI610ThirdEdition
             btn_changeKey.Enabled = false;
 
             //窗口动画
-            AnimateWindows.AnimateWindow(Handle, 300, 0x80000);
+            AnimateWindows.AnimateWindow(Handle, 300, AnimateWindows.AW_BLEND);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -1095,15 +1096,15 @@ namespace MI610ThirdEdition
                 //设置传输模式
                 if (mRBtnWgMode.Checked)
                 {
-                    mSaveConfigerBean.outputMode = 0x02;
+                    mSaveConfigerBean.outputMode = ConstantValue.OUTPUT_MODE_WG;
                 }
                 if (mRBtnRs485Mode.Checked)
                 {
-                    mSaveConfigerBean.outputMode = 0x03;
+                    mSaveConfigerBean.outputMode = ConstantValue.OUTPUT_MODE_485;
                 }
                 if (mRBtnTcpMode.Checked)
                 {
-                    mSaveConfigerBean.outputMode = 0x04;
+                    mSaveConfigerBean.outputMode = ConstantValue.OUTPUT_MODE_TCP;
                 }
 
                 #region 上传 专业读写器 AIO 相关

@@ -42,7 +42,7 @@ namespace MI610ThirdEdition
             // The default power index is counted from the end of the list, so it depends on how
             // many power items this module type loaded. Module type 0 stays 3 steps below the last
             // item.
-            if (mReadUHFConfigerBean.moduleType == 0)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_UM100_A)
             {
 
                 mComPower.SelectedIndex = mComPower.Items.Count - 4;
@@ -55,9 +55,9 @@ namespace MI610ThirdEdition
             mComStartFreq.SelectedIndex = 0;
             // Module type 3 with area 3 uses the last frequency as the end frequency. Other areas
             // of type 3 stop at index 8, and all other types use the last item.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
-                if (mReadUHFConfigerBean.area == 3)
+                if (mReadUHFConfigerBean.area == ProtocoHelper.READ_AREA_M610_EUROPE)
                 {
                     //最后一个
                     mComEndFreq.SelectedIndex = mComEndFreq.Items.Count - 1;
@@ -188,16 +188,16 @@ namespace MI610ThirdEdition
 						// 2 drops the first 2 bytes. Type 3 keeps the whole buffer.
 						switch (mReadUHFConfigerBean.moduleType)
 						{
-							case 0:
-							case 1:
+							case ProtocoHelper.MODULE_UM100_A:
+							case ProtocoHelper.MODULE_UM100_B:
 								epc = new byte[epcLength - 4];
 								Array.Copy(epcByte, 3, epc, 0, epc.Length);
 								break;
-							case 2:
+							case ProtocoHelper.MODULE_IM300:
 								epc = new byte[epcLength-2];
 								Array.Copy(epcByte, 2, epc, 0, epc.Length);
 								break;
-							case 3:
+							case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
 								epc = new byte[epcLength];
 								Array.Copy(epcByte, 0, epc, 0, epc.Length);
 								break;
