@@ -163,7 +163,7 @@ namespace MI610ThirdEdition
                 }
             }
             //9.设置韦根数据格式
-            ret = ProtocoHelper.UHFSetWGFormat(mAddr, (byte)1, mSaveConfigerBean.startByte, mSaveConfigerBean.readUIDLen, mSaveConfigerBean.cardOrder);
+            ret = ProtocoHelper.UHFSetWGFormat(mAddr, 1, mSaveConfigerBean.startByte, mSaveConfigerBean.readUIDLen, mSaveConfigerBean.cardOrder);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
@@ -446,7 +446,7 @@ namespace MI610ThirdEdition
             }
             // Verify mode sits in the low nibble and DeviceMode in the high nibble. For example,
             // verifyMode 1 and DeviceMode 2 give 0x21.
-            byte aioMode = (byte)((byte)(mSaveConfigerBean.verifyMode) | (byte)(mSaveConfigerBean.DeviceMode << 4));
+            byte aioMode = (byte)(mSaveConfigerBean.verifyMode | (byte)(mSaveConfigerBean.DeviceMode << 4));
             ret = ProtocoHelper.UHFSetAIOMode(mAddr, aioMode);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -663,7 +663,7 @@ namespace MI610ThirdEdition
 
             UHFConfigerBean bean = new UHFConfigerBean();
 
-            ret = ProtocoHelper.HandShakeConnect(mAddr, (byte)1, ref moduleStatus, ref mKey[0]);
+            ret = ProtocoHelper.HandShakeConnect(mAddr, 1, ref moduleStatus, ref mKey[0]);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 return false;
@@ -828,13 +828,13 @@ namespace MI610ThirdEdition
                         {
                             startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
                             freqQuantity = (byte)(endIndx - startInde);
-                            freqSpace = (byte)50;
+                            freqSpace = 50;
                         }
                         else if (mFrequencyType == 2)
                         {
                             startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
                             freqQuantity = (byte)(endIndx - startInde);
-                            freqSpace = (byte)50;
+                            freqSpace = 50;
                         }
                         break;
                     }
@@ -868,7 +868,7 @@ namespace MI610ThirdEdition
                             area = ProtocoHelper.READ_AREA_M610_USA;
                             startFreq = startInde;
                             freqQuantity = (byte)(endIndx - startInde + 1);
-                            freqSpace = (byte)1;
+                            freqSpace = 1;
                         }
                         else if (mFrequencyType == 2)
                         {

@@ -184,16 +184,16 @@ namespace MI610ThirdEdition
                     }
 
                     //标签待机状态灯
-                    mComLEDStandbySataus.SelectedIndex = (Int32)mReadUHFConfigerBean.ledStandyStatus;
+                    mComLEDStandbySataus.SelectedIndex = mReadUHFConfigerBean.ledStandyStatus;
 
                     //标签读卡指示灯
-                    mComLEDReadCardStatus.SelectedIndex = (Int32)mReadUHFConfigerBean.ledReadCardStatus;
+                    mComLEDReadCardStatus.SelectedIndex = mReadUHFConfigerBean.ledReadCardStatus;
 
                     //韦根开始字节
-                    mComStartBytes.SelectedIndex = (Int32)mReadUHFConfigerBean.startByte;
+                    mComStartBytes.SelectedIndex = mReadUHFConfigerBean.startByte;
 
                     //RS485开始字节
-                    mComRS485StartByte.SelectedIndex = (Int32)mReadUHFConfigerBean.rs485StartByte;
+                    mComRS485StartByte.SelectedIndex = mReadUHFConfigerBean.rs485StartByte;
 
                     //状态按钮 使用设置
                     mBtnConnect.Enabled = false;
@@ -258,7 +258,7 @@ namespace MI610ThirdEdition
 
                     // The comparison uses the list index, so the combo item order must match the
                     // DeviceMode values.
-                    cb_AIO_workMode.SelectedIndex = (Int32)mReadUHFConfigerBean.DeviceMode;
+                    cb_AIO_workMode.SelectedIndex = mReadUHFConfigerBean.DeviceMode;
                     if (cb_AIO_workMode.SelectedIndex == ProtocoHelper.NORMAL_ACCESS_CONTROL)
                     {
                         SetAIOFrm(false);
@@ -268,22 +268,22 @@ namespace MI610ThirdEdition
                         SetAIOFrm(true);
                     }
 
-                    cb_auth.SelectedIndex = (Int32)mReadUHFConfigerBean.verifyMode;
+                    cb_auth.SelectedIndex = mReadUHFConfigerBean.verifyMode;
                     // readArea and AIO_Length are 1-based on the device; the save path adds the 1
                     // back.
                     cb_AIO_readArea.SelectedIndex = mReadUHFConfigerBean.readArea - 1;
                     txt_time.Text = mReadUHFConfigerBean.openDoorTime.ToString();
-                    cb_bluetoothMode.SelectedIndex = (Int32)mReadUHFConfigerBean.BluetoothMode;
+                    cb_bluetoothMode.SelectedIndex = mReadUHFConfigerBean.BluetoothMode;
                     rb_AIO_I.Checked = (mReadUHFConfigerBean.AIO_Reverse == 1) ? true : false;
                     rb_AIO_F.Checked = !rb_AIO_I.Checked;
-                    cb_AIO_StartByte.SelectedIndex = (Int32)mReadUHFConfigerBean.AIO_StartByte;
+                    cb_AIO_StartByte.SelectedIndex = mReadUHFConfigerBean.AIO_StartByte;
                     cb_AIO_Length.SelectedIndex = mReadUHFConfigerBean.AIO_Length - 1;
 
                     #endregion
 
                     #region TCP
 
-                    cb_sys_NetMode.SelectedIndex = (Int32)mReadUHFConfigerBean.NetMode;
+                    cb_sys_NetMode.SelectedIndex = mReadUHFConfigerBean.NetMode;
                     txt_sys_ip.Text = BytesToIpStr(mReadUHFConfigerBean.Sys_LocalIp);
                     txt_sys_subMask.Text = BytesToIpStr(mReadUHFConfigerBean.Sys_SubMask);
                     txt_sys_gateWay.Text = BytesToIpStr(mReadUHFConfigerBean.Sys_GateWay);
@@ -764,7 +764,7 @@ namespace MI610ThirdEdition
             //设备断开连接
             Byte readerType = 0;
             // Mode byte 0x00 and the exit after it are the same calls the Disconnect button uses.
-            ProtocoHelper.HandShakeConnect(mAddr, (Byte)0x00, ref readerType, ref mKey[0]);
+            ProtocoHelper.HandShakeConnect(mAddr, 0x00, ref readerType, ref mKey[0]);
             ProtocoHelper.DeviceExitCommunicate2();
             // The short pause comes before the close animation runs.
             Thread.Sleep(30);
@@ -808,7 +808,7 @@ namespace MI610ThirdEdition
             Byte readerType = 0;
             // The handshake with 0x00 comes before DeviceExitCommunicate, the same order used when
             // closing.
-            ProtocoHelper.HandShakeConnect(mAddr, (Byte)0x00, ref readerType, ref mKey[0]);
+            ProtocoHelper.HandShakeConnect(mAddr, 0x00, ref readerType, ref mKey[0]);
             ProtocoHelper.DeviceExitCommunicate();
 
             WriteLogcat(0, MulitLanguages.MESSAGE_DISCONNECTED);

@@ -297,7 +297,7 @@ namespace MI610ThirdEdition
         private void FindDeviceIpThread()
         {
             UdpClient udpClient = null;
-            IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000); ;
+            IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000);
 
             try
             {
