@@ -274,7 +274,7 @@ namespace MI610ThirdEdition
                     cb_AIO_readArea.SelectedIndex = mReadUHFConfigerBean.readArea - 1;
                     txt_time.Text = mReadUHFConfigerBean.openDoorTime.ToString();
                     cb_bluetoothMode.SelectedIndex = mReadUHFConfigerBean.BluetoothMode;
-                    rb_AIO_I.Checked = (mReadUHFConfigerBean.AIO_Reverse == 1) ? true : false;
+                    rb_AIO_I.Checked = (mReadUHFConfigerBean.AIO_Reverse == 1);
                     rb_AIO_F.Checked = !rb_AIO_I.Checked;
                     cb_AIO_StartByte.SelectedIndex = mReadUHFConfigerBean.AIO_StartByte;
                     cb_AIO_Length.SelectedIndex = mReadUHFConfigerBean.AIO_Length - 1;
