@@ -661,9 +661,8 @@ ALL_ERROR:
                             {
                                 String str = msg.ToString();
                                 // This keeps the last five characters, e.g. "V2.10.3" becomes
-                                // "2.0.3" wait, "10.3" plus the preceding character. A string
-                                // shorter than five throws and is swallowed by the catch, so the
-                                // label is left unchanged.
+                                // ".10.3". A string shorter than five throws and is swallowed by
+                                // the catch, so the label is left unchanged.
                                 mLabFirVersion.Text = str.Substring(str.Length - 5, 5);
                                 break;
                             }

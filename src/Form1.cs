@@ -463,8 +463,8 @@ namespace MI610ThirdEdition
                 this.cb_AIO_StartByte.Items.Add(i.ToString());
             }
             cb_AIO_StartByte.SelectedIndex = 9;
-            // cb_AIO_Length gets no items here. Index 2 depends on items added by the designer and
-            // throws ArgumentOutOfRangeException if there are fewer than three.
+            // Selecting start byte 9 above fills cb_AIO_Length through
+            // cb_AIO_StartByte_SelectedIndexChanged with the lengths 1 to 3, so index 2 selects 3.
             cb_AIO_Length.SelectedIndex = 2;
 
         }
