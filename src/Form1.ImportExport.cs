@@ -203,14 +203,14 @@ namespace MI610ThirdEdition
                 byte area = Convert.ToByte(settings.Area);
 
                 // All six frequency fields are written into mReadUHFConfigerBean before
-                // DisposeReaderFrequense runs.
+                // ShowReaderFrequency runs.
                 mReadUHFConfigerBean.moduleType = moduleType;
                 mReadUHFConfigerBean.freqSpace = freqSpace;
                 mReadUHFConfigerBean.freqQuality = freqQuality;
                 mReadUHFConfigerBean.startFreq = startFreq;
                 mReadUHFConfigerBean.channel = channel;
                 mReadUHFConfigerBean.area = area;
-                DisposeReaderFrequense();
+                ShowReaderFrequency();
 
                 mComBaudrate.Text = settings.Baudrate;
                 mTextAddress.Text = settings.Address;

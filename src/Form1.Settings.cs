@@ -142,7 +142,7 @@ namespace MI610ThirdEdition
                     //频段
                     try
                     {
-                        DisposeReaderFrequense();
+                        ShowReaderFrequency();
                     }
                     catch (Exception ex)
                     {
@@ -355,7 +355,7 @@ namespace MI610ThirdEdition
             gp_restart.Enabled = state;
         }
 
-        private void DisposeReaderFrequense()
+        private void ShowReaderFrequency()
         {
             if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {

@@ -217,7 +217,7 @@ namespace MI610ThirdEdition.Tests
                     bean.readerType = 2;
                     bean.startFreq = 2;
                     bean.freqQuality = 5;
-                    host.CallResult("DisposeReaderFrequense");
+                    host.CallResult("ShowReaderFrequency");
                 });
                 Assert.Equal("02--920375", host.Text("mComStartFreq"));
                 Assert.Equal("05--921125", host.Text("mComEndFreq"));
