@@ -328,8 +328,8 @@ namespace MI610ThirdEdition
         private void mComWgMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             int max = 0;
-            int tag = mComWgMode.SelectedIndex;
-            switch (tag)
+            int wgMode = mComWgMode.SelectedIndex;
+            switch (wgMode)
             {
                 case 0:
                     max = 9;
@@ -409,8 +409,8 @@ namespace MI610ThirdEdition
                 }
             }
 
-            string tag = txt_account.Text.Trim();
-            if (string.IsNullOrEmpty(tag))
+            string value = txt_account.Text.Trim();
+            if (string.IsNullOrEmpty(value))
             {
                 WriteLogcat(1, MulitLanguages.lab_account + "：" + MulitLanguages.MESSAGE_Not_Empty);
                 return;
@@ -418,7 +418,7 @@ namespace MI610ThirdEdition
             byte[] accountBytes = null;
             try
             {
-                accountBytes = System.Text.Encoding.ASCII.GetBytes(tag);
+                accountBytes = System.Text.Encoding.ASCII.GetBytes(value);
                 // mAccount holds 16 bytes. It is cleared so a shorter account leaves no old bytes
                 // behind. An account longer than 16 ASCII bytes makes Array.Copy throw, which is
                 // reported as a format error.
@@ -431,8 +431,8 @@ namespace MI610ThirdEdition
                 return;
             }
 
-            tag = txt_pwd.Text.Trim();
-            if (string.IsNullOrEmpty(tag))
+            value = txt_pwd.Text.Trim();
+            if (string.IsNullOrEmpty(value))
             {
                 WriteLogcat(1, MulitLanguages.lab_pwd + "：" + MulitLanguages.MESSAGE_Not_Empty);
                 return;
@@ -440,7 +440,7 @@ namespace MI610ThirdEdition
             byte[] pwdBytes = null;
             try
             {
-                pwdBytes = System.Text.Encoding.ASCII.GetBytes(tag);
+                pwdBytes = System.Text.Encoding.ASCII.GetBytes(value);
                 // The password follows the same 16-byte rule as the account.
                 System.Array.Clear(mPwd, 0, 16);
                 System.Array.Copy(pwdBytes, 0, mPwd, 0, pwdBytes.Length);
@@ -549,8 +549,7 @@ namespace MI610ThirdEdition
             int port = 0;
             try
             {
-                ip = txt_TCP_port.Text.Trim();
-                port = Convert.ToInt32(ip);
+                port = Convert.ToInt32(txt_TCP_port.Text.Trim());
             }
             catch (Exception)
             {
