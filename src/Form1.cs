@@ -24,7 +24,7 @@ namespace MI610ThirdEdition
 
         private bool mIsSaveing;
 
-        private byte readerMode;
+        private byte mFrequencyType;
 
         private byte mReadType;
 
@@ -73,7 +73,7 @@ namespace MI610ThirdEdition
         private string mPath = "";
         private string mPath_save = "";
 
-        Dictionary<string, string> model_IP_Port = new Dictionary<string, string>();
+        Dictionary<string, string> mFoundIpPorts = new Dictionary<string, string>();
 
         private DoubleBufferListView mListView;
         private SkinButton mBtnConnect;
@@ -333,8 +333,8 @@ namespace MI610ThirdEdition
         private ComboBox cb_RW_USER_Len;
         private ComboBox cb_RW_USER_Offset;
         private PictureBox pictureBox1;
-        private ContextMenuStrip cms_4;
-        private ToolStripMenuItem cms_4_1;
+        private ContextMenuStrip cms_resetAccountPwd;
+        private ToolStripMenuItem menu_resetAccountPwd;
 
         /// <summary>
         /// Sets up the form: builds the controls, fills every combo box, wires the scan timer and
@@ -463,8 +463,8 @@ namespace MI610ThirdEdition
                 this.cb_AIO_StartByte.Items.Add(i.ToString());
             }
             cb_AIO_StartByte.SelectedIndex = 9;
-            // cb_AIO_Length gets no items here. Index 2 depends on items added by the designer and
-            // throws ArgumentOutOfRangeException if there are fewer than three.
+            // Selecting start byte 9 above fills cb_AIO_Length through
+            // cb_AIO_StartByte_SelectedIndexChanged with the lengths 1 to 3, so index 2 selects 3.
             cb_AIO_Length.SelectedIndex = 2;
 
         }

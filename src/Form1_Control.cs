@@ -51,20 +51,20 @@ namespace MI610ThirdEdition
                     return;
                 }
 
-                SaveFileDialog saveFile1 = new SaveFileDialog();
-                saveFile1.Title = MulitLanguages.SAVE_DIALOG_TILE;
-                saveFile1.Filter = "Excel文件|*.xlsx|Excel文件|*.xls";
-                saveFile1.DefaultExt = "*.xlsx";
-                saveFile1.FileName = "Record.xlsx";
-                saveFile1.RestoreDirectory = true;
-                if (saveFile1.ShowDialog() == DialogResult.Cancel)
+                SaveFileDialog saveFile = new SaveFileDialog();
+                saveFile.Title = MulitLanguages.SAVE_DIALOG_TILE;
+                saveFile.Filter = "Excel文件|*.xlsx|Excel文件|*.xls";
+                saveFile.DefaultExt = "*.xlsx";
+                saveFile.FileName = "Record.xlsx";
+                saveFile.RestoreDirectory = true;
+                if (saveFile.ShowDialog() == DialogResult.Cancel)
                 {
                     return;
                 }
 
-                mPath_save = saveFile1.FileName;
+                mPath_save = saveFile.FileName;
 
-                // Set before the worker starts. ExportRecord2 polls it to cancel, and its finally
+                // Set before the worker starts. ExportRecords polls it to cancel, and its finally
                 // block clears it.
                 mIsExportRecord = true;
 
@@ -72,7 +72,7 @@ namespace MI610ThirdEdition
                 btn_exportLog.Enabled = false;
                 btn_exportLog.Text = MulitLanguages.MESSAGE_AIO_Exporting;
 
-                Thread thread = new Thread(ExportRecord2);
+                Thread thread = new Thread(ExportRecords);
                 thread.IsBackground = true;
                 thread.Start();
             }
@@ -83,7 +83,7 @@ namespace MI610ThirdEdition
         /// failure or an Excel failure each end without a success log. The finally block always
         /// clears mIsExportRecord and has the UI thread restore the button.
         /// </summary>
-        private void ExportRecord2()
+        private void ExportRecords()
         {
             int iRe;
 
@@ -183,7 +183,7 @@ namespace MI610ThirdEdition
             WriteLogcat(0, " ");
 
             // Clearing these flags under the lock is what stops running loops such as
-            // ExportRecord2. mIsFinding is left unchanged here.
+            // ExportRecords. mIsFinding is left unchanged here.
             lock (mLockObject)
             {
                 mIsConnecting = false;
@@ -270,12 +270,12 @@ namespace MI610ThirdEdition
                 {
                     mIsFinding = true;
                     this.btn_GetIP.ForeColor = Color.Red;
-                    model_IP_Port.Clear();
+                    mFoundIpPorts.Clear();
 
                     this.btn_GetIP.Text = MulitLanguages.BUTTON_STOP;
                     WriteLogcat(1, "Searching...");
 
-                    thread = new Thread(UDPGetDeviceIP_th);
+                    thread = new Thread(FindDeviceIpThread);
                     thread.IsBackground = true;
                     thread.Start();
                     timer.Start();
@@ -294,10 +294,10 @@ namespace MI610ThirdEdition
         /// 300 ms while mIsFinding is set. Only one socket on the machine can hold port 60000 at a
         /// time.
         /// </summary>
-        private void UDPGetDeviceIP_th()
+        private void FindDeviceIpThread()
         {
             UdpClient udpClient = null;
-            IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000); ;
+            IPEndPoint RemoteIpEndPoint = new IPEndPoint(IPAddress.Parse(ConfigurationManager.AppSettings["DiscoveryAddress"]), 50000);
 
             try
             {
@@ -400,17 +400,17 @@ namespace MI610ThirdEdition
                     // when a search starts, so each reply is added there.
                     RunOnUiThread(() =>
                     {
-                        int index = model_IP_Port.Keys.ToList().FindIndex(x => x == deviceIP);
+                        int index = mFoundIpPorts.Keys.ToList().FindIndex(x => x == deviceIP);
                         if (index == -1)
                         {
-                            model_IP_Port.Add(deviceIP, devicePort);
+                            mFoundIpPorts.Add(deviceIP, devicePort);
 
-                            if (model_IP_Port.Count > 0)
+                            if (mFoundIpPorts.Count > 0)
                             {
                                 cb_TCP_ip.Items.Clear();
-                                cb_TCP_ip.Items.AddRange(model_IP_Port.Keys.ToArray());
+                                cb_TCP_ip.Items.AddRange(mFoundIpPorts.Keys.ToArray());
                                 // Selecting index 0 raises cb_TCP_ip_SelectedIndexChanged, which fills
-                                // the port box from model_IP_Port.
+                                // the port box from mFoundIpPorts.
                                 cb_TCP_ip.SelectedIndex = 0;
                             }
                         }
@@ -498,9 +498,9 @@ namespace MI610ThirdEdition
         {
             cb_AIO_Length.Items.Clear();
 
-            int ui8Start = Convert.ToInt32(cb_AIO_StartByte.Text.Trim());
+            int startByte = Convert.ToInt32(cb_AIO_StartByte.Text.Trim());
 
-            for (int i = 1; i <= (12 - ui8Start); i++)
+            for (int i = 1; i <= (12 - startByte); i++)
             {
                 cb_AIO_Length.Items.Add(i.ToString());
             }
@@ -611,9 +611,9 @@ namespace MI610ThirdEdition
         private void cb_TCP_ip_SelectedIndexChanged(object sender, EventArgs e)
         {
             string key = cb_TCP_ip.Text;
-            if (model_IP_Port.ContainsKey(key))
+            if (mFoundIpPorts.ContainsKey(key))
             {
-                txt_TCP_port.Text = model_IP_Port[key];
+                txt_TCP_port.Text = mFoundIpPorts[key];
             }
         }
 
@@ -623,9 +623,9 @@ namespace MI610ThirdEdition
         /// </summary>
         private byte[] GetPwd()
         {
-            byte[] tmp;
+            byte[] pwd;
 
-            tmp = null;
+            pwd = null;
             string value = txt_Tag_Pwd.Text.Trim();
             try
             {
@@ -633,14 +633,14 @@ namespace MI610ThirdEdition
                 {
                     throw new Exception();
                 }
-                tmp = Utils.HexStringToByteArray(value);
+                pwd = Utils.HexStringToByteArray(value);
             }
             catch (Exception)
             {
                 WriteLogcat(1, lab_Tag_Pwd.Text + "：" + MulitLanguages.MESSAGE_Format_err);
                 return null;
             }
-            return tmp;
+            return pwd;
         }
 
         private void btn_Write_Epc_Click(object sender, EventArgs e)
@@ -793,7 +793,7 @@ namespace MI610ThirdEdition
             WriteLogcat(iRe, ((Button)sender).Text + "：" + MulitLanguages.MESSAGE_AIO_Success);
         }
 
-        private void cms_4_1_Click(object sender, EventArgs e)
+        private void menu_resetAccountPwd_Click(object sender, EventArgs e)
         {
             FormUI.ReSetPwdForm resetPwdForm = new FormUI.ReSetPwdForm();
 

@@ -12,6 +12,7 @@ using NPOI.XSSF.UserModel;
 using Newtonsoft.Json;
 using System.IO.Ports;
 using System.Management;
+using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
 
 
@@ -43,16 +44,16 @@ namespace MI610ThirdEdition
             // Checks that the connected module type and frequency band still match what was read
             // at connect time. This stops settings meant for one module or band from being written
             // to a different reader.
-            if (!CheckUhfModule(0))
+            if (!CheckUhfModule(ConstantValue.CHECK_MODULE_TYPE_AND_FREQUENCY))
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             // ret is still 0 here, so this check only fails if DEVICE_ERROR_OK is not 0.
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
@@ -62,7 +63,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
 
@@ -70,28 +71,28 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetNotTakeCardAwayTime(mAddr, mSaveConfigerBean.tagNotTakeCardAwayTime);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //6.蜂鸣器和灯状态
@@ -106,14 +107,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //7.触发时间
@@ -121,14 +122,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //8.工作模式
@@ -136,14 +137,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //9.韦根模式
@@ -151,29 +152,29 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //9.设置韦根数据格式
-            ret = ProtocoHelper.UHFSetWGFormat(mAddr, (byte)1, mSaveConfigerBean.startByte, mSaveConfigerBean.readUIDLen, mSaveConfigerBean.cardOrder);
+            ret = ProtocoHelper.UHFSetWGFormat(mAddr, 1, mSaveConfigerBean.startByte, mSaveConfigerBean.readUIDLen, mSaveConfigerBean.cardOrder);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             //10.输出间隔
@@ -181,32 +182,32 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // A module of type 3 sets its work area before its frequency. The frequency values are
             // then sent with that area already active. Other module types have no area step.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 ret = ProtocoHelper.UHFSetWorkArea(mAddr, mSaveConfigerBean.area);
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     isError = true;
-                    goto retes;
+                    goto EXIT;
                 }
                 lock (mLockObject)
                 {
                     Thread.Sleep(20);
                     if (!mIsSaveing)
                     {
-                        goto retes;
+                        goto EXIT;
                     }
                 }
                 // If the frequency write fails, the method waits up to 1.5 s (15 × 100 ms) and
@@ -220,14 +221,14 @@ namespace MI610ThirdEdition
                         Thread.Sleep(100);
                         if (!mIsSaveing)
                         {
-                            goto retes;
+                            goto EXIT;
                         }
                     }
                     ret = ProtocoHelper.UHFSetReaderFrequency(mAddr, mReadUHFConfigerBean.moduleType, mSaveConfigerBean.freqSpace, mSaveConfigerBean.freqQuality, mSaveConfigerBean.startFreq);
                     if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         isError = true;
-                        goto retes;
+                        goto EXIT;
                     }
                 }
             }
@@ -241,14 +242,14 @@ namespace MI610ThirdEdition
                         Thread.Sleep(100);
                         if (!mIsSaveing)
                         {
-                            goto retes;
+                            goto EXIT;
                         }
                     }
                     ret = ProtocoHelper.UHFSetReaderFrequency(mAddr, mReadUHFConfigerBean.moduleType, mSaveConfigerBean.freqSpace, mSaveConfigerBean.freqQuality, mSaveConfigerBean.startFreq);
                     if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         isError = true;
-                        goto retes;
+                        goto EXIT;
                     }
                 }
             }
@@ -257,13 +258,13 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Module type 3 takes its power value from m610Power. That value is on the scale
             // produced by UhfGetReaderPower, which multiplies by 100. Other module types use
             // power. Both paths retry once after a wait of up to 1.5 s.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 ret = ProtocoHelper.UHFSetM610Power(mAddr, mSaveConfigerBean.m610Power);
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
@@ -273,14 +274,14 @@ namespace MI610ThirdEdition
                         Thread.Sleep(100);
                         if (!mIsSaveing)
                         {
-                            goto retes;
+                            goto EXIT;
                         }
                     }
                     ret = ProtocoHelper.UHFSetM610Power(mAddr, mSaveConfigerBean.m610Power);
                     if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         isError = true;
-                        goto retes;
+                        goto EXIT;
                     }
                 }
                 lock (mLockObject)
@@ -288,7 +289,7 @@ namespace MI610ThirdEdition
                     Thread.Sleep(20);
                     if (!mIsSaveing)
                     {
-                        goto retes;
+                        goto EXIT;
                     }
                 }
             }
@@ -302,14 +303,14 @@ namespace MI610ThirdEdition
                         Thread.Sleep(100);
                         if (!mIsSaveing)
                         {
-                            goto retes;
+                            goto EXIT;
                         }
                     }
                     ret = ProtocoHelper.UHFSetReaderPower(mAddr, mSaveConfigerBean.power);
                     if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         isError = true;
-                        goto retes;
+                        goto EXIT;
 
                     }
                 }
@@ -319,7 +320,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // The address and baud rate are written after the steps that still need the current
@@ -328,14 +329,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // baudrate is converted to int when sent. If the text is not a number, Convert.ToInt32
@@ -344,14 +345,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Only the first four bytes are sent. The remaining bytes of the 255-byte buffer stay
@@ -365,14 +366,14 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             settings_485[0] = 0x00;
@@ -385,35 +386,35 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetReaderFunc(mAddr, mSaveConfigerBean.outputMode);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetTransparentTransmissionModeSwitch(mAddr, mSaveConfigerBean.transferModeSwitch);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
 
             lock (mLockObject)
@@ -421,18 +422,18 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Only module type 3 gets this command, which uses a fixed argument of 0x01. For other
             // module types this step is skipped.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
-                ret = ProtocoHelper.UHFSetM610Configer(mAddr, (byte)0x01);
+                ret = ProtocoHelper.UHFSetM610Configer(mAddr, ConstantValue.ENABLE_M610_CONFIG);
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     isError = true;
-                    goto retes;
+                    goto EXIT;
                 }
             }
             lock (mLockObject)
@@ -440,52 +441,52 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Verify mode sits in the low nibble and DeviceMode in the high nibble. For example,
             // verifyMode 1 and DeviceMode 2 give 0x21.
-            byte tmp = (byte)((byte)(mSaveConfigerBean.verifyMode) | (byte)(mSaveConfigerBean.DeviceMode << 4));
-            ret = ProtocoHelper.UHFSetAIOMode(mAddr, tmp);
+            byte aioMode = (byte)(mSaveConfigerBean.verifyMode | (byte)(mSaveConfigerBean.DeviceMode << 4));
+            ret = ProtocoHelper.UHFSetAIOMode(mAddr, aioMode);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetReadArea(mAddr, mSaveConfigerBean.readArea);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             ret = ProtocoHelper.UHFSetOpenDoorTime(mAddr, mSaveConfigerBean.openDoorTime);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             lock (mLockObject)
             {
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // There is no pause or cancel check between the Bluetooth write and the AIO
@@ -494,13 +495,13 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             ret = ProtocoHelper.UHFSetAIOUserVerifyParam(mAddr, mSaveConfigerBean.AIO_Reverse, mSaveConfigerBean.AIO_StartByte, mSaveConfigerBean.AIO_Length);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
 
             lock (mLockObject)
@@ -508,7 +509,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsSaveing)
                 {
-                    goto retes;
+                    goto EXIT;
                 }
             }
             // Network block layout. Byte 0 is the mode. Bytes 1–4 are the local IP, 5–8 the subnet
@@ -531,7 +532,7 @@ namespace MI610ThirdEdition
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isError = true;
-                goto retes;
+                goto EXIT;
             }
             // The cached mode flags are updated only after every write has succeeded. DeviceMode 0
             // means reader mode, verifyMode 0 means ID verification, and readArea 2 means TID
@@ -560,7 +561,7 @@ namespace MI610ThirdEdition
             {
                 mIsReadTid = false;
             }
-            if (mSaveType == 0)
+            if (mSaveType == ProtocoHelper.SAVE_CONFIGER)
             {
                 WriteLogcat(0, MulitLanguages.MESSAGE_SAVED);
             }
@@ -620,12 +621,12 @@ namespace MI610ThirdEdition
         // Every exit path ends here. A failure is logged with the reader's return code, using a
         // different message for a normal save (mSaveType 0) and a factory reset. A cancel is not
         // logged.
-        retes:
+        EXIT:
             lock (mLockObject)
             {
                 if (isError)
                 {
-                    if (mSaveType == 0)
+                    if (mSaveType == ProtocoHelper.SAVE_CONFIGER)
                     {
                         WriteLogcat(ret, MulitLanguages.MESSAGE_SAVE_FAILED);
                     }
@@ -641,7 +642,7 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Handshakes with the reader and compares its module type with the one read earlier. When
         /// checkMode is 1, only the type is checked. Otherwise the module's band is read back and
-        /// compared with readerMode. A mismatch shows a message and returns false.
+        /// compared with mFrequencyType. A mismatch shows a message and returns false.
         /// </summary>
         private bool CheckUhfModule(int checkMode)
         {
@@ -662,7 +663,7 @@ namespace MI610ThirdEdition
 
             UHFConfigerBean bean = new UHFConfigerBean();
 
-            ret = ProtocoHelper.HandShakeConnect(mAddr, (byte)1, ref moduleStatus, ref mKey[0]);
+            ret = ProtocoHelper.HandShakeConnect(mAddr, 1, ref moduleStatus, ref mKey[0]);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 return false;
@@ -676,14 +677,14 @@ namespace MI610ThirdEdition
                 ShowMessage(0, MulitLanguages.MESSAGE_IMPORT_MODULE_TYPE_ERROR);
                 return false;
             }
-            if (checkMode == 1)
+            if (checkMode == ConstantValue.CHECK_MODULE_TYPE)
             {
                 return true;
             }
             Thread.Sleep(20);
             // Module type 3 reports its band through the work area. Other module types report it
             // through their start frequency.
-            if (moduleType == 3)
+            if (moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 ret = ProtocoHelper.UHFGetWorkArea(mAddr, ref area);
                 if (ret != ProtocoHelper.DEVICE_ERROR_OK)
@@ -718,7 +719,7 @@ namespace MI610ThirdEdition
                 bean.freqQuality = freqQuality;
                 bean.startFreq = startFreq;
             }
-            if (this.GetReadFequencyType(bean) != this.readerMode)
+            if (this.GetReadFequencyType(bean) != this.mFrequencyType)
             {
                 ShowMessage(0, MulitLanguages.MESSAGE_MODULE_FREQUENCY_ERROR);
                 return false;
@@ -729,17 +730,17 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Maps a module to its band: 1 for a start frequency at or above 902000 or for area 2, and
         /// 2 for a lower frequency or for area 3. Type 2 is always 1. Any other type or area
-        /// returns -1, which never equals readerMode 1 or 2.
+        /// returns -1, which never equals mFrequencyType 1 or 2.
         /// </summary>
         private int GetReadFequencyType(UHFConfigerBean bean)
         {
             int ret = -1;
             switch (bean.moduleType)
             {
-                case 0:
-                case 1:
+                case ProtocoHelper.MODULE_UM100_A:
+                case ProtocoHelper.MODULE_UM100_B:
                     {
-                        if (bean.startFreq >= 902000)
+                        if (bean.startFreq >= ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M)
                         {
                             ret = 1;
                         }
@@ -749,18 +750,18 @@ namespace MI610ThirdEdition
                         }
                         break;
                     }
-                case 2:
+                case ProtocoHelper.MODULE_IM300:
                     {
                         ret = 1;
                         break;
                     }
-                case 3:
+                case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
                     {
-                        if (bean.area == 2)
+                        if (bean.area == ProtocoHelper.READ_AREA_M610_USA)
                         {
                             ret = 1;
                         }
-                        else if (bean.area == 3)
+                        else if (bean.area == ProtocoHelper.READ_AREA_M610_EUROPE)
                         {
                             ret = 2;
                         }
@@ -779,20 +780,20 @@ namespace MI610ThirdEdition
         {
             switch (readerType)
             {
-                case 0:
+                case ProtocoHelper.MODULE_UM100_A:
                     {
                         return (byte)((mComPower.SelectedIndex) + 10);
                     }
-                case 1:
+                case ProtocoHelper.MODULE_UM100_B:
                     {
                         return (byte)((mComPower.SelectedIndex) + 18);
                     }
-                case 3:
+                case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
                     {
                         M610PowerRange r = M610PowerRange.GetPowerRange(hardwareVersion);
                         return ((mComPower.SelectedIndex + r.getMinPower()) * 100);
                     }
-                case 2:
+                case ProtocoHelper.MODULE_IM300:
                     {
                         return (byte)(mComPower.SelectedIndex);
                     }
@@ -816,28 +817,28 @@ namespace MI610ThirdEdition
             endIndx = mComEndFreq.SelectedIndex;
             switch (readerType)
             {
-                case 0:
-                case 1:
+                case ProtocoHelper.MODULE_UM100_A:
+                case ProtocoHelper.MODULE_UM100_B:
                     {
                         if (endIndx <= startInde)
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
-                        if (readerMode == 1)
+                        if (mFrequencyType == 1)
                         {
-                            startFreq = (902000 + (500 * startInde));
+                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
                             freqQuantity = (byte)(endIndx - startInde);
-                            freqSpace = (byte)50;
+                            freqSpace = 50;
                         }
-                        else if (readerMode == 2)
+                        else if (mFrequencyType == 2)
                         {
-                            startFreq = (865000 + (500 * startInde));
+                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
                             freqQuantity = (byte)(endIndx - startInde);
-                            freqSpace = (byte)50;
+                            freqSpace = 50;
                         }
                         break;
                     }
-                case 2:
+                case ProtocoHelper.MODULE_IM300:
                     {
                         if (endIndx <= startInde)
                         {
@@ -850,13 +851,13 @@ namespace MI610ThirdEdition
                         freqQuantity = (byte)(endIndx + 1);
                         break;
                     }
-                case 3:
+                case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
                     {
                         if (endIndx < startInde)
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
-                        if (readerMode == 1)
+                        if (mFrequencyType == 1)
                         {
                             // In band 1, type 3 allows at most 9 channels: the difference between
                             // indexes can be at most 8.
@@ -864,14 +865,14 @@ namespace MI610ThirdEdition
                             {
                                 throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR_QUANTITY);
                             }
-                            area = 2;
+                            area = ProtocoHelper.READ_AREA_M610_USA;
                             startFreq = startInde;
                             freqQuantity = (byte)(endIndx - startInde + 1);
-                            freqSpace = (byte)1;
+                            freqSpace = 1;
                         }
-                        else if (readerMode == 2)
+                        else if (mFrequencyType == 2)
                         {
-                            area = 3;
+                            area = ProtocoHelper.READ_AREA_M610_EUROPE;
                             // In band 2, the displayed frequency texts are looked up in
                             // mLdrFreqToM610Freq. If a text is not in the map, the lookup throws
                             // KeyNotFoundException.

@@ -18,6 +18,7 @@ using MI610ThirdEdition.Util;
 using MI610ThirdEdition.Bean;
 using System.Net.Sockets;
 using System.Linq;
+using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
@@ -202,14 +203,14 @@ namespace MI610ThirdEdition
                 byte area = Convert.ToByte(settings.Area);
 
                 // All six frequency fields are written into mReadUHFConfigerBean before
-                // DisposeReaderFrequense runs.
+                // ShowReaderFrequency runs.
                 mReadUHFConfigerBean.moduleType = moduleType;
                 mReadUHFConfigerBean.freqSpace = freqSpace;
                 mReadUHFConfigerBean.freqQuality = freqQuality;
                 mReadUHFConfigerBean.startFreq = startFreq;
                 mReadUHFConfigerBean.channel = channel;
                 mReadUHFConfigerBean.area = area;
-                DisposeReaderFrequense();
+                ShowReaderFrequency();
 
                 mComBaudrate.Text = settings.Baudrate;
                 mTextAddress.Text = settings.Address;
@@ -263,13 +264,13 @@ namespace MI610ThirdEdition
                 temp = Convert.ToInt32(settings.OutputMode);
                 switch (temp)
                 {
-                    case 2:
+                    case ConstantValue.OUTPUT_MODE_WG:
                         mRBtnWgMode.Checked = true;
                         break;
-                    case 3:
+                    case ConstantValue.OUTPUT_MODE_485:
                         mRBtnRs485Mode.Checked = true;
                         break;
-                    case 4:
+                    case ConstantValue.OUTPUT_MODE_TCP:
                         mRBtnTcpMode.Checked = true;
                         break;
                     default:
@@ -327,8 +328,8 @@ namespace MI610ThirdEdition
         private void mComWgMode_SelectedIndexChanged(object sender, EventArgs e)
         {
             int max = 0;
-            int tag = mComWgMode.SelectedIndex;
-            switch (tag)
+            int wgMode = mComWgMode.SelectedIndex;
+            switch (wgMode)
             {
                 case 0:
                     max = 9;
@@ -408,21 +409,21 @@ namespace MI610ThirdEdition
                 }
             }
 
-            string tag = txt_account.Text.Trim();
-            if (string.IsNullOrEmpty(tag))
+            string value = txt_account.Text.Trim();
+            if (string.IsNullOrEmpty(value))
             {
                 WriteLogcat(1, MulitLanguages.lab_account + "：" + MulitLanguages.MESSAGE_Not_Empty);
                 return;
             }
-            byte[] byteB = null;
+            byte[] accountBytes = null;
             try
             {
-                byteB = System.Text.Encoding.ASCII.GetBytes(tag);
+                accountBytes = System.Text.Encoding.ASCII.GetBytes(value);
                 // mAccount holds 16 bytes. It is cleared so a shorter account leaves no old bytes
                 // behind. An account longer than 16 ASCII bytes makes Array.Copy throw, which is
                 // reported as a format error.
                 System.Array.Clear(mAccount, 0, 16);
-                System.Array.Copy(byteB, 0, mAccount, 0, byteB.Length);
+                System.Array.Copy(accountBytes, 0, mAccount, 0, accountBytes.Length);
             }
             catch (Exception)
             {
@@ -430,19 +431,19 @@ namespace MI610ThirdEdition
                 return;
             }
 
-            tag = txt_pwd.Text.Trim();
-            if (string.IsNullOrEmpty(tag))
+            value = txt_pwd.Text.Trim();
+            if (string.IsNullOrEmpty(value))
             {
                 WriteLogcat(1, MulitLanguages.lab_pwd + "：" + MulitLanguages.MESSAGE_Not_Empty);
                 return;
             }
-            byte[] byteC = null;
+            byte[] pwdBytes = null;
             try
             {
-                byteC = System.Text.Encoding.ASCII.GetBytes(tag);
+                pwdBytes = System.Text.Encoding.ASCII.GetBytes(value);
                 // The password follows the same 16-byte rule as the account.
                 System.Array.Clear(mPwd, 0, 16);
-                System.Array.Copy(byteC, 0, mPwd, 0, byteC.Length);
+                System.Array.Copy(pwdBytes, 0, mPwd, 0, pwdBytes.Length);
             }
             catch (Exception)
             {
@@ -467,7 +468,7 @@ namespace MI610ThirdEdition
                     return;
                 }
                 
-                mReadType = 0;
+                mReadType = ProtocoHelper.FLAG_READ_DEVICE_SETTINGS;
 
                 Thread deviceThread = new Thread (ConnenctDeviceThread);
                 deviceThread.IsBackground = true;
@@ -516,23 +517,23 @@ namespace MI610ThirdEdition
                         return;
                     }
                 }
-                mReadType = 0;
+                mReadType = ProtocoHelper.FLAG_READ_DEVICE_SETTINGS;
                 Thread deviceThread = new Thread(ConnenctDeviceThread);
                 deviceThread.IsBackground = true;
                 deviceThread.Start();
             }
             else
             {
-                Thread Tcp_th_thread = new Thread(Tcp_th);
-                Tcp_th_thread.IsBackground = true;
-                Tcp_th_thread.Start();
+                Thread tcpThread = new Thread(TcpConnectThread);
+                tcpThread.IsBackground = true;
+                tcpThread.Start();
             }
         }
         /// <summary>
         /// Runs on a background thread. The IP goes in as ASCII bytes through a reference to the
         /// first byte, and the port goes in as the first argument.
         /// </summary>
-        private void Tcp_th()
+        private void TcpConnectThread()
         {
             byte[] b = new byte[15];
             ConnectType = 2;
@@ -548,8 +549,7 @@ namespace MI610ThirdEdition
             int port = 0;
             try
             {
-                ip = txt_TCP_port.Text.Trim();
-                port = Convert.ToInt32(ip);
+                port = Convert.ToInt32(txt_TCP_port.Text.Trim());
             }
             catch (Exception)
             {
@@ -571,7 +571,7 @@ namespace MI610ThirdEdition
                 btn_GetIP.Enabled = true;
                 return;
             }
-            mReadType = 0;
+            mReadType = ProtocoHelper.FLAG_READ_DEVICE_SETTINGS;
             Thread deviceThread = new Thread(ConnenctDeviceThread);
             deviceThread.IsBackground = true;
             deviceThread.Start();
@@ -902,22 +902,22 @@ namespace MI610ThirdEdition
             // The user buffer holds four bytes per user. The 255-byte reply buffer fits one batch
             // of 50 users, which is 200 bytes.
             byte[] bytes = new byte[num * 4];
-            byte[] bytes2 = new byte[255];
+            byte[] batchBytes = new byte[255];
             byte length = 0;
-            byte small = 0;
-            ushort large = 0;
-            while ((num - large) > 0)
+            byte batch = 0;
+            ushort offset = 0;
+            while ((num - offset) > 0)
             {
-                if ((num - large) >= 50)
+                if ((num - offset) >= 50)
                 {
-                    small = 50;
+                    batch = 50;
                 }
                 else
                 {
-                    small = (byte)(num - large);
+                    batch = (byte)(num - offset);
                 }
 
-                if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, large, small, ref length, ref bytes2[0]) != 0)
+                if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, offset, batch, ref length, ref batchBytes[0]) != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     mIsImportUser = false;
                     return false;
@@ -925,11 +925,11 @@ namespace MI610ThirdEdition
                 // Progress advances by the count the reader returned, not the count requested, so
                 // a short reply is asked for again from the new offset. A reply with no users
                 // means the reader has no more, for example after a delete: keep what came.
-                Array.Copy(bytes2, 0, bytes, large * 4, length * 4);
-                large += length;
+                Array.Copy(batchBytes, 0, bytes, offset * 4, length * 4);
+                offset += length;
                 if (length == 0)
                 {
-                    Array.Resize(ref bytes, large * 4);
+                    Array.Resize(ref bytes, offset * 4);
                     break;
                 }
 
@@ -964,10 +964,10 @@ namespace MI610ThirdEdition
         private void ExportUsers()
         {
             ushort num = 0;
-            byte[] bytes2 = new byte[255];
+            byte[] batchBytes = new byte[255];
             byte length = 0;
-            byte small = 0;
-            ushort large = 0;
+            byte batch = 0;
+            ushort offset = 0;
             try
             {
                 if (ProtocoHelper.UHFGetAIOUserCount(mAddr, ref num) != ProtocoHelper.DEVICE_ERROR_OK)
@@ -977,28 +977,28 @@ namespace MI610ThirdEdition
                 }
                 Thread.Sleep(50);
                 byte[] bytes = new byte[num * 4];
-                while ((num - large) > 0)
+                while ((num - offset) > 0)
                 {
-                    if ((num - large) >= 50)
+                    if ((num - offset) >= 50)
                     {
-                        small = 50;
+                        batch = 50;
                     }
                     else
                     {
-                        small = (byte)(num - large);
+                        batch = (byte)(num - offset);
                     }
                     Thread.Sleep(30);
-                    if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, large, small, ref length, ref bytes2[0]) != 0)
+                    if (ProtocoHelper.UHFQueryAIOUser_By_Offset(mAddr, offset, batch, ref length, ref batchBytes[0]) != ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         WriteLogcat(1, MulitLanguages.MESSAGE_AIO_Fail);
                         return;
                     }
-                    Array.Copy(bytes2, 0, bytes, large * 4, length * 4);
-                    large += length;
+                    Array.Copy(batchBytes, 0, bytes, offset * 4, length * 4);
+                    offset += length;
                     // A reply with no users means the reader has no more: write what came.
                     if (length == 0)
                     {
-                        Array.Resize(ref bytes, large * 4);
+                        Array.Resize(ref bytes, offset * 4);
                         break;
                     }
 
@@ -1026,7 +1026,7 @@ namespace MI610ThirdEdition
                     return;
                 }
                 // The count shown is the number of users actually received.
-                WriteLogcat(0, MulitLanguages.MESSAGE_AIO_Success + " : " + large.ToString());
+                WriteLogcat(0, MulitLanguages.MESSAGE_AIO_Success + " : " + offset.ToString());
             }
             finally
             {
@@ -1036,7 +1036,7 @@ namespace MI610ThirdEdition
                 btn_export_AIO_user.Enabled = true;
             }
         }
-        private void btn_export_record_Click(object sender, EventArgs e)
+        private void btn_queryLog_Click(object sender, EventArgs e)
         {
             WriteLogcat(0, " ");
             Thread recordThread = new Thread(QueryRecord);

@@ -3,6 +3,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Threading;
 using MI610ThirdEdition.Util;
+using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
@@ -22,7 +23,7 @@ namespace MI610ThirdEdition
             // This stays true on every failure path except a failed admin login. It decides
             // whether ALL_ERROR disconnects and logs a connect or configuration error, or only
             // logs an ID failure and re-enables the connect buttons.
-            bool isCanOpenSerialPort = true;
+            bool isDisconnectOnError = true;
             byte[] recvBuf = new byte[255];
             byte len=0;
             byte compoundId = 0;
@@ -33,9 +34,9 @@ namespace MI610ThirdEdition
 
             // Read type 1 first checks the UHF module on channel 0. If that check fails, it exits
             // as an error before the handshake.
-            if (mReadType == 1)
+            if (mReadType == ProtocoHelper.FLAG_READ_CONFIGER)
             {
-                if (!CheckUhfModule(0))
+                if (!CheckUhfModule(ConstantValue.CHECK_MODULE_TYPE_AND_FREQUENCY))
                 {
                     isErrorExit = true;
                     goto  ALL_ERROR;
@@ -68,7 +69,7 @@ namespace MI610ThirdEdition
 
             // This is cleared only for the span of the admin login call. A login failure therefore
             // takes the ID-failure branch in ALL_ERROR and keeps the port open.
-            isCanOpenSerialPort = false;
+            isDisconnectOnError = false;
             nRet = ProtocoHelper.UHFVerifyAdmin(mAddr, ref (mAccount[0]), 16,ref (mPwd[0]),16);
             if (nRet != ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -76,7 +77,7 @@ namespace MI610ThirdEdition
                 goto  ALL_ERROR;
             }
             // It is restored right after a successful login, so later failures disconnect again.
-            isCanOpenSerialPort = true;
+            isDisconnectOnError = true;
 
             lock (mLockObject)
             {
@@ -115,7 +116,7 @@ namespace MI610ThirdEdition
                 if (!mIsConnecting) goto ALL_ERROR;
             }
 
-            if (moduleType == 3)
+            if (moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 // recvBuf.Length is 255, so the cast to byte does not truncate it.
                 nRet = ProtocoHelper.UHFGetM610FirmwareVersion(mAddr, ref recvBuf[0], ref len,(byte)(recvBuf.Length));
@@ -217,7 +218,7 @@ namespace MI610ThirdEdition
                 Thread.Sleep(20);
                 if (!mIsConnecting) goto ALL_ERROR;
             }
-            if (moduleType!=3)
+            if (moduleType!=ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 nRet = ProtocoHelper.UHFGetReaderPower(mAddr, ref recvBuf[0]);
                 if (nRet != ProtocoHelper.DEVICE_ERROR_OK)
@@ -253,7 +254,7 @@ namespace MI610ThirdEdition
 
             // Type 3 reads the work area first. After that, both branches read the frequency the
             // same way, with one delayed retry.
-            if (mReadUHFConfigerBean.moduleType == 3)
+            if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 nRet = ProtocoHelper.UHFGetWorkArea(mAddr, ref countryCode);
                 if (nRet != ProtocoHelper.DEVICE_ERROR_OK)
@@ -368,15 +369,15 @@ namespace MI610ThirdEdition
                 if (!mIsConnecting) goto ALL_ERROR;
             }
 
-            Int32 temp = 0;
-            nRet = ProtocoHelper.UHFGetBaudrate(mAddr , ref temp);
+            Int32 baudrate = 0;
+            nRet = ProtocoHelper.UHFGetBaudrate(mAddr , ref baudrate);
             if (nRet != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 isErrorExit = true;
                 goto  ALL_ERROR;
             }
             // The baud rate is stored as its decimal text, e.g. 115200 becomes "115200".
-            mReadUHFConfigerBean.baudrate = temp.ToString();
+            mReadUHFConfigerBean.baudrate = baudrate.ToString();
             lock (mLockObject)
             {
                 Thread.Sleep(20);
@@ -424,7 +425,7 @@ namespace MI610ThirdEdition
                 isErrorExit = true;
                 goto  ALL_ERROR;
             }
-            mReadUHFConfigerBean.outputMode = (byte)(recvBuf[0]);
+            mReadUHFConfigerBean.outputMode = (recvBuf[0]);
             lock (mLockObject)
             {
                 Thread.Sleep(20);
@@ -587,13 +588,13 @@ ALL_ERROR:
                 mIsConnecting = false;
                 if (isErrorExit)
                 {
-                    if (isCanOpenSerialPort)
+                    if (isDisconnectOnError)
                     {
                             // The disconnect handler runs while mLockObject is still held.
                             btn_disConnect_Click(null, null);
                             // Read type 0 reports a connect failure. Any other read type reports a
                             // configuration error.
-                            if (mReadType == 0)
+                            if (mReadType == ProtocoHelper.FLAG_READ_DEVICE_SETTINGS)
                             {
                                 WriteLogcat(nRet, MulitLanguages.MESSAGE_CONNECT_FAIL);
                             }
@@ -660,9 +661,8 @@ ALL_ERROR:
                             {
                                 String str = msg.ToString();
                                 // This keeps the last five characters, e.g. "V2.10.3" becomes
-                                // "2.0.3" wait, "10.3" plus the preceding character. A string
-                                // shorter than five throws and is swallowed by the catch, so the
-                                // label is left unchanged.
+                                // ".10.3". A string shorter than five throws and is swallowed by
+                                // the catch, so the label is left unchanged.
                                 mLabFirVersion.Text = str.Substring(str.Length - 5, 5);
                                 break;
                             }

@@ -10,7 +10,7 @@ namespace MI610ThirdEdition
         /// <summary>
         /// Button images load from Form1's resources, so renaming Form1 breaks their lookup.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeConnectionLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.contextMenuStrip1.Size = new System.Drawing.Size(134, 26);
@@ -1034,7 +1034,7 @@ namespace MI610ThirdEdition
             this.btn_queryLog.TabIndex = 69;
             this.btn_queryLog.Text = "查询开门记录";
             this.btn_queryLog.UseVisualStyleBackColor = false;
-            this.btn_queryLog.Click += new System.EventHandler(this.btn_export_record_Click);
+            this.btn_queryLog.Click += new System.EventHandler(this.btn_queryLog_Click);
             // 
             // gp_openDoor
             // 

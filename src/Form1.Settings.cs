@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using System.Threading;
 
 using MI610ThirdEdition.Bean;
+using MI610ThirdEdition.Constant;
 using MI610ThirdEdition.Helper;
 
 namespace MI610ThirdEdition
@@ -141,7 +142,7 @@ namespace MI610ThirdEdition
                     //频段
                     try
                     {
-                        DisposeReaderFrequense();
+                        ShowReaderFrequency();
                     }
                     catch (Exception ex)
                     {
@@ -183,16 +184,16 @@ namespace MI610ThirdEdition
                     }
 
                     //标签待机状态灯
-                    mComLEDStandbySataus.SelectedIndex = (Int32)mReadUHFConfigerBean.ledStandyStatus;
+                    mComLEDStandbySataus.SelectedIndex = mReadUHFConfigerBean.ledStandyStatus;
 
                     //标签读卡指示灯
-                    mComLEDReadCardStatus.SelectedIndex = (Int32)mReadUHFConfigerBean.ledReadCardStatus;
+                    mComLEDReadCardStatus.SelectedIndex = mReadUHFConfigerBean.ledReadCardStatus;
 
                     //韦根开始字节
-                    mComStartBytes.SelectedIndex = (Int32)mReadUHFConfigerBean.startByte;
+                    mComStartBytes.SelectedIndex = mReadUHFConfigerBean.startByte;
 
                     //RS485开始字节
-                    mComRS485StartByte.SelectedIndex = (Int32)mReadUHFConfigerBean.rs485StartByte;
+                    mComRS485StartByte.SelectedIndex = mReadUHFConfigerBean.rs485StartByte;
 
                     //状态按钮 使用设置
                     mBtnConnect.Enabled = false;
@@ -214,13 +215,13 @@ namespace MI610ThirdEdition
 
                     switch (mReadUHFConfigerBean.outputMode)
                     {
-                        case 0x02:
+                        case ConstantValue.OUTPUT_MODE_WG:
                             mRBtnWgMode.Checked = true;
                             break;
-                        case 0x03:
+                        case ConstantValue.OUTPUT_MODE_485:
                             mRBtnRs485Mode.Checked = true;
                             break;
-                        case 0x04:
+                        case ConstantValue.OUTPUT_MODE_TCP:
                             mRBtnTcpMode.Checked = true;
                             break;
                     }
@@ -240,7 +241,7 @@ namespace MI610ThirdEdition
 
                     #region 普通模式 传输模式
 
-                    if (mReadUHFConfigerBean.transferModeSwitch == 1)
+                    if (mReadUHFConfigerBean.transferModeSwitch == ProtocoHelper.TRANSFER_MODE_ON)
                     {
                         mRBtnOrdinaryMode.Checked = false;
                         mRBtnTransmissionMode.Checked = true;
@@ -257,7 +258,7 @@ namespace MI610ThirdEdition
 
                     // The comparison uses the list index, so the combo item order must match the
                     // DeviceMode values.
-                    cb_AIO_workMode.SelectedIndex = (Int32)mReadUHFConfigerBean.DeviceMode;
+                    cb_AIO_workMode.SelectedIndex = mReadUHFConfigerBean.DeviceMode;
                     if (cb_AIO_workMode.SelectedIndex == ProtocoHelper.NORMAL_ACCESS_CONTROL)
                     {
                         SetAIOFrm(false);
@@ -267,22 +268,22 @@ namespace MI610ThirdEdition
                         SetAIOFrm(true);
                     }
 
-                    cb_auth.SelectedIndex = (Int32)mReadUHFConfigerBean.verifyMode;
+                    cb_auth.SelectedIndex = mReadUHFConfigerBean.verifyMode;
                     // readArea and AIO_Length are 1-based on the device; the save path adds the 1
                     // back.
                     cb_AIO_readArea.SelectedIndex = mReadUHFConfigerBean.readArea - 1;
                     txt_time.Text = mReadUHFConfigerBean.openDoorTime.ToString();
-                    cb_bluetoothMode.SelectedIndex = (Int32)mReadUHFConfigerBean.BluetoothMode;
-                    rb_AIO_I.Checked = (mReadUHFConfigerBean.AIO_Reverse == 1) ? true : false;
+                    cb_bluetoothMode.SelectedIndex = mReadUHFConfigerBean.BluetoothMode;
+                    rb_AIO_I.Checked = (mReadUHFConfigerBean.AIO_Reverse == 1);
                     rb_AIO_F.Checked = !rb_AIO_I.Checked;
-                    cb_AIO_StartByte.SelectedIndex = (Int32)mReadUHFConfigerBean.AIO_StartByte;
+                    cb_AIO_StartByte.SelectedIndex = mReadUHFConfigerBean.AIO_StartByte;
                     cb_AIO_Length.SelectedIndex = mReadUHFConfigerBean.AIO_Length - 1;
 
                     #endregion
 
                     #region TCP
 
-                    cb_sys_NetMode.SelectedIndex = (Int32)mReadUHFConfigerBean.NetMode;
+                    cb_sys_NetMode.SelectedIndex = mReadUHFConfigerBean.NetMode;
                     txt_sys_ip.Text = BytesToIpStr(mReadUHFConfigerBean.Sys_LocalIp);
                     txt_sys_subMask.Text = BytesToIpStr(mReadUHFConfigerBean.Sys_SubMask);
                     txt_sys_gateWay.Text = BytesToIpStr(mReadUHFConfigerBean.Sys_GateWay);
@@ -354,13 +355,13 @@ namespace MI610ThirdEdition
             gp_restart.Enabled = state;
         }
 
-        private void DisposeReaderFrequense()
+        private void ShowReaderFrequency()
         {
             if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_M610_THIRD_GENERATION)
             {
                 OnSetM610Frequency();
             }
-            else if (mReadUHFConfigerBean.moduleType == 2)
+            else if (mReadUHFConfigerBean.moduleType == ProtocoHelper.MODULE_IM300)
             {
                 // Country 0 is always used for this module type.
                 Int32 selCountry = 0;
@@ -407,11 +408,11 @@ namespace MI610ThirdEdition
             // The cast applies before the multiply, so the fraction is dropped and only whole MHz
             // is compared: 920.125 gives 920000, 865.1 gives 865000.
             area = (Int32)baseFreq * 1000;
-            if (area >= 902000)
+            if (area >= ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M)
             {
                 // Every band at or above 902 MHz gets the same list, starting at 902000 regardless
                 // of baseFreq.
-                area = 902000;
+                area = ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M;
                 // 52 entries spaced freqSpace * 500 kHz; with freqSpace 1 the list runs 902000,
                 // 902500, ... 927500.
                 for (int i = 0; i < 52; i++)
@@ -419,26 +420,26 @@ namespace MI610ThirdEdition
                     strFreq = area.ToString();
                     mComStartFreq.Items.Add(strFreq);
                     mComEndFreq.Items.Add(strFreq);
-                    area += mReadUHFConfigerBean.freqSpace * 500;
+                    area += mReadUHFConfigerBean.freqSpace * ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                 }
                 mComStartFreq.SelectedIndex = mReadUHFConfigerBean.startFreq;
                 // The end index is start + quantity - 1; for example, start 4 with quantity 3
                 // selects index 6. An index past the 52 entries throws, and the exception reaches
                 // the catch in ShowConfiger.
                 mComEndFreq.SelectedIndex = mReadUHFConfigerBean.startFreq + mReadUHFConfigerBean.freqQuality - 1;
-                readerMode = 1;
+                mFrequencyType = 1;
             }
             else
             {
                 // Recomputed with the fraction kept: 865.1 gives 865100.
                 area = (Int32)(baseFreq * 1000);
-                Int32 cnFre = 865000;
+                Int32 cnFre = ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M;
                 // The lower list is always the seven values 865000 to 868000 in 500 kHz steps.
                 for (int i = 0; i < 7; i++)
                 {
                     mComStartFreq.Items.Add(cnFre.ToString());
                     mComEndFreq.Items.Add(cnFre.ToString());
-                    cnFre += 500;
+                    cnFre += ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                 }
                 // The device counts channels of freqSpace * 200 kHz, as the save writes them from
                 // mLdrFreqToM610Freq. For example, area 865100, startFreq 1 and freqSpace 2 give
@@ -451,7 +452,7 @@ namespace MI610ThirdEdition
                 // throws, and ShowConfiger reports it as a frequency error.
                 mComStartFreq.SelectedIndex = mM610FreqToLdrFreq[start.ToString()];
                 mComEndFreq.SelectedIndex = mM610FreqToLdrFreq[end.ToString()];
-                readerMode = 2;
+                mFrequencyType = 2;
             }
         }
 
@@ -522,7 +523,7 @@ namespace MI610ThirdEdition
                     mComEndFreq.SelectedIndex = imax;
                 }
             }
-            readerMode = 1;
+            mFrequencyType = 1;
         }
 
         /// <summary>
@@ -566,7 +567,7 @@ namespace MI610ThirdEdition
                             mComStartFreq.SelectedIndex = (startFreq - ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M) / ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                             mComEndFreq.SelectedIndex = ((startFreq - ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M) / ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K) + freqQuantity;
 
-                            readerMode = 1;
+                            mFrequencyType = 1;
 
                             #endregion
                         }
@@ -589,7 +590,7 @@ namespace MI610ThirdEdition
                             mComStartFreq.SelectedIndex = (startFreq - ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M) / ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                             mComEndFreq.SelectedIndex = ((startFreq - ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M) / ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K) + freqQuantity;
 
-                            readerMode = 2;
+                            mFrequencyType = 2;
 
                             #endregion
                         }
@@ -700,7 +701,7 @@ namespace MI610ThirdEdition
                     {
                         mLabStatus.Text = logcat;
                     }
-                    if (status == 0)
+                    if (status == ProtocoHelper.DEVICE_ERROR_OK)
                     {
                         mLabStatus.ForeColor = Color.Black;
                     }
@@ -742,7 +743,7 @@ namespace MI610ThirdEdition
             btn_changeKey.Enabled = false;
 
             //窗口动画
-            AnimateWindows.AnimateWindow(Handle, 300, 0x80000);
+            AnimateWindows.AnimateWindow(Handle, 300, AnimateWindows.AW_BLEND);
         }
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
@@ -763,7 +764,7 @@ namespace MI610ThirdEdition
             //设备断开连接
             Byte readerType = 0;
             // Mode byte 0x00 and the exit after it are the same calls the Disconnect button uses.
-            ProtocoHelper.HandShakeConnect(mAddr, (Byte)0x00, ref readerType, ref mKey[0]);
+            ProtocoHelper.HandShakeConnect(mAddr, 0x00, ref readerType, ref mKey[0]);
             ProtocoHelper.DeviceExitCommunicate2();
             // The short pause comes before the close animation runs.
             Thread.Sleep(30);
@@ -807,7 +808,7 @@ namespace MI610ThirdEdition
             Byte readerType = 0;
             // The handshake with 0x00 comes before DeviceExitCommunicate, the same order used when
             // closing.
-            ProtocoHelper.HandShakeConnect(mAddr, (Byte)0x00, ref readerType, ref mKey[0]);
+            ProtocoHelper.HandShakeConnect(mAddr, 0x00, ref readerType, ref mKey[0]);
             ProtocoHelper.DeviceExitCommunicate();
 
             WriteLogcat(0, MulitLanguages.MESSAGE_DISCONNECTED);
@@ -1095,15 +1096,15 @@ namespace MI610ThirdEdition
                 //设置传输模式
                 if (mRBtnWgMode.Checked)
                 {
-                    mSaveConfigerBean.outputMode = 0x02;
+                    mSaveConfigerBean.outputMode = ConstantValue.OUTPUT_MODE_WG;
                 }
                 if (mRBtnRs485Mode.Checked)
                 {
-                    mSaveConfigerBean.outputMode = 0x03;
+                    mSaveConfigerBean.outputMode = ConstantValue.OUTPUT_MODE_485;
                 }
                 if (mRBtnTcpMode.Checked)
                 {
-                    mSaveConfigerBean.outputMode = 0x04;
+                    mSaveConfigerBean.outputMode = ConstantValue.OUTPUT_MODE_TCP;
                 }
 
                 #region 上传 专业读写器 AIO 相关

@@ -2,7 +2,7 @@ namespace MI610ThirdEdition
 {
     public partial class Form1 : System.Windows.Forms.Form
     {
-        private void InitializeComponentPart4()
+        private void InitializeTagLayout()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form1));
             this.btn_changeKey.UseVisualStyleBackColor = false;
@@ -860,7 +860,7 @@ namespace MI610ThirdEdition
             this.mGroupTagReadinfInterval.PerformLayout();
             this.mGroupWiegandFormat.ResumeLayout(false);
             this.mRightMenuSerialAssistant.ResumeLayout(false);
-            this.cms_4.ResumeLayout(false);
+            this.cms_resetAccountPwd.ResumeLayout(false);
             this.contextMenuStrip1.ResumeLayout(false);
             this.contextMenuStrip3.ResumeLayout(false);
             this.mTab.ResumeLayout(false);
