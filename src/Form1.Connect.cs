@@ -425,7 +425,7 @@ namespace MI610ThirdEdition
                 isErrorExit = true;
                 goto  ALL_ERROR;
             }
-            mReadUHFConfigerBean.outputMode = (recvBuf[0]);
+            mReadUHFConfigerBean.outputMode = recvBuf[0];
             lock (mLockObject)
             {
                 Thread.Sleep(20);

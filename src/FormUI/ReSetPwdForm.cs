@@ -216,12 +216,12 @@ namespace MI610ThirdEdition.FormUI
             else
             {
                 //TCP
-                Thread thTCP = new Thread(Tcp_th);
+                Thread thTCP = new Thread(TcpConnectThread);
                 thTCP.IsBackground = true;
                 thTCP.Start();
             }
         }
-        void Tcp_th()
+        void TcpConnectThread()
         {
             byte[] order_No = new byte[16];
             byte reader_type = 0;

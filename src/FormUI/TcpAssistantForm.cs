@@ -58,7 +58,7 @@ namespace MI610ThirdEdition.FormUI
         /// Ends a discovery run 5 s after it starts by clearing mIsFinding.
         /// </summary>
         System.Timers.Timer timer = new System.Timers.Timer(5000);
-        List<string> modelIP = new List<string>();
+        List<string> mFoundIps = new List<string>();
 
 
         /// <summary>
@@ -1006,10 +1006,10 @@ namespace MI610ThirdEdition.FormUI
                 {
                     mIsFinding = true;
                     this.btn_GetIP.ForeColor = Color.Red;
-                    modelIP.Clear();
+                    mFoundIps.Clear();
                     this.btn_GetIP.Text = MulitLanguages.BUTTON_STOP;
 
-                    Thread th = new Thread(UDPGetDeviceIP_th);
+                    Thread th = new Thread(FindDeviceIpThread);
                     th.IsBackground = true;
                     th.Start();
 
@@ -1024,7 +1024,7 @@ namespace MI610ThirdEdition.FormUI
                 }
             }
         }
-        private void UDPGetDeviceIP_th()
+        private void FindDeviceIpThread()
         {
             // Replies come back to local port 60000. Requests are broadcast to port 50000 every
             // 300 ms until mIsFinding is cleared by the timer, the button, or a send failure.
@@ -1107,14 +1107,14 @@ namespace MI610ThirdEdition.FormUI
                         // Each address is kept once. The combo box is rebuilt from the whole list
                         // and its first entry is selected, so the list grows in order of first
                         // reply.
-                        if (modelIP.FindIndex(x => x == deviceIP) == -1)
+                        if (mFoundIps.FindIndex(x => x == deviceIP) == -1)
                         {
-                            modelIP.Add(deviceIP);
+                            mFoundIps.Add(deviceIP);
                         }
-                        if (modelIP.Count > 0)
+                        if (mFoundIps.Count > 0)
                         {
                             this.cb_TCP_ip.Items.Clear();
-                            this.cb_TCP_ip.Items.AddRange(modelIP.ToArray());
+                            this.cb_TCP_ip.Items.AddRange(mFoundIps.ToArray());
                             this.cb_TCP_ip.SelectedIndex = 0;
                         }
 
