@@ -771,14 +771,14 @@ namespace MI610ThirdEdition
                     return;
                 }
 
-                List<UInt32> list1 = olddata.Values.ToList();
-                List<UInt32> list2 = newdata.Values.ToList();
-                list2.AddRange(list1);
+                List<UInt32> oldUsers = olddata.Values.ToList();
+                List<UInt32> allUsers = newdata.Values.ToList();
+                allUsers.AddRange(oldUsers);
 
                 // The HashSet removes numbers found in both lists, or more than once in either
                 // list. The order sent to the reader follows the set's enumeration, not the file
                 // order.
-                HashSet<UInt32> hashset = new HashSet<UInt32>(list2);
+                HashSet<UInt32> hashset = new HashSet<UInt32>(allUsers);
 
                 Byte[] bytes = new Byte[hashset.Count * 4];
 
