@@ -1097,11 +1097,11 @@ namespace MI610ThirdEdition.FormUI
                         }
                     }
 
-                    var retValue = client.Receive(ref ip);
+                    var response = client.Receive(ref ip);
                     // A datagram counts as a reader reply only if its first 15 bytes contain the
                     // marker text. Receive fills ip with the sender, whose address is the
                     // reader's.
-                    if (retValue.Length >= 15 && Encoding.ASCII.GetString(Utils.GetSubByteArray(retValue, 0, 15)).Contains("CH9121_CFG_FLAG"))
+                    if (response.Length >= 15 && Encoding.ASCII.GetString(Utils.GetSubByteArray(response, 0, 15)).Contains("CH9121_CFG_FLAG"))
                     {
                         var deviceIP = ip.Address.ToString();
                         // Each address is kept once. The combo box is rebuilt from the whole list
