@@ -740,8 +740,7 @@ namespace MI610ThirdEdition.FormUI
         private String FormatRssi(int rssi)
         {
             // Raw RSSI is offset by 129. For example, raw 80 is shown as "-49dBm".
-            int tmp = (rssi - 129);
-            return tmp.ToString() + "dBm";
+            return (rssi - 129).ToString() + "dBm";
         }
         private delegate void DelegateShowBeanInfo(int mode, Object objectList);
 
