@@ -137,7 +137,7 @@ namespace MI610ThirdEdition.FormUI
         {
 
             byte[] szDeviceModel = new byte[15];
-            byte[] order_No = new byte[16];
+            byte[] handshakeKey = new byte[16];
             byte reader_type = 0;
             int ret = 0;
             int i = cb_connect_type.SelectedIndex;
@@ -154,7 +154,7 @@ namespace MI610ThirdEdition.FormUI
                     WriteLogcat(Helper.ProtocoHelper.DEVICE_ERROR_NOT_FOUND_DEVICE, MulitLanguages.MESSAGE_NOT_FOUND_DEVICE);
                     return;
                 }
-                ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref order_No[0]);
+                ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref handshakeKey[0]);
                 if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
@@ -205,7 +205,7 @@ namespace MI610ThirdEdition.FormUI
                     }
                 }
 
-                ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref order_No[0]);
+                ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref handshakeKey[0]);
                 if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
@@ -223,7 +223,7 @@ namespace MI610ThirdEdition.FormUI
         }
         void TcpConnectThread()
         {
-            byte[] order_No = new byte[16];
+            byte[] handshakeKey = new byte[16];
             byte reader_type = 0;
             byte[] szDeviceModel = new byte[15];
             ConnectType = 2;
@@ -260,7 +260,7 @@ namespace MI610ThirdEdition.FormUI
                 EnableConnect(true);
                 return;
             }
-            ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref order_No[0]);
+            ret = Helper.ProtocoHelper.HandShakeConnect(255, 1, ref reader_type, ref handshakeKey[0]);
             if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat(ret, MulitLanguages.MESSAGE_CONNECT_FAIL);
