@@ -225,21 +225,20 @@ namespace MI610ThirdEdition.FormUI
         {
             byte[] handshakeKey = new byte[16];
             byte reader_type = 0;
-            byte[] szDeviceModel = new byte[15];
+            byte[] ipBytes = new byte[15];
             ConnectType = 2;
             Helper.ProtocoHelper.DeviceExitCommunicate2();
-            string s = (string)Invoke(new Func<string>(() => cb_TCP_ip.Text.Trim()));
-            if (string.IsNullOrEmpty(s))
+            string ip = (string)Invoke(new Func<string>(() => cb_TCP_ip.Text.Trim()));
+            if (string.IsNullOrEmpty(ip))
             {
                 MyMessageName.MyMessageBox.ShowError(MulitLanguages.MESSAGE_CONNECT_FAIL);
                 return;
             }
-            szDeviceModel = Encoding.ASCII.GetBytes(s);
+            ipBytes = Encoding.ASCII.GetBytes(ip);
             int port = 0;
             try
             {
-                s = (string)Invoke(new Func<string>(() => txt_TCP_port.Text.Trim()));
-                port = Convert.ToInt32(s);
+                port = Convert.ToInt32((string)Invoke(new Func<string>(() => txt_TCP_port.Text.Trim())));
             }
             catch (Exception)
             {
@@ -250,7 +249,7 @@ namespace MI610ThirdEdition.FormUI
             // The button is re-enabled only on the failure paths, so it stays disabled after a
             // successful TCP connect.
             EnableConnect(false);
-            int ret = Helper.ProtocoHelper.DeviceInitCommunicate2(port, 0, ref szDeviceModel[0], 2);
+            int ret = Helper.ProtocoHelper.DeviceInitCommunicate2(port, 0, ref ipBytes[0], 2);
             if (ret != Helper.ProtocoHelper.DEVICE_ERROR_OK)
             {
                 Helper.ProtocoHelper.DeviceExitCommunicate2();
