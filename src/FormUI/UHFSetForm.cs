@@ -20,7 +20,7 @@ namespace MI610ThirdEdition.FormUI
 
         private void mBtnOK_Click(object sender, EventArgs e)
         {
-            int invalid = 0;
+            int interval = 0;
 
             // A blank entry gets its own prompt here instead of the "input decimal" message.
             if (mTextReadInterValTime.Text.Trim().Equals(""))
@@ -30,7 +30,7 @@ namespace MI610ThirdEdition.FormUI
             }
             try
             {
-                invalid = System.Convert.ToInt32(mTextReadInterValTime.Text.Trim());
+                interval = System.Convert.ToInt32(mTextReadInterValTime.Text.Trim());
             }
             catch (Exception)
             {
@@ -39,7 +39,7 @@ namespace MI610ThirdEdition.FormUI
             }
             // The text box takes up to three characters, so values up to 999 or negatives like
             // "-5" still parse. This check keeps the value within one byte.
-            if ((invalid < 1) || (invalid >255))
+            if ((interval < 1) || (interval >255))
             {
                 System.Windows.Forms.MessageBox.Show("Please input take away read interval time between 1 and 255");
                 return;
@@ -47,7 +47,7 @@ namespace MI610ThirdEdition.FormUI
 
             // The cast cannot wrap because the check above keeps the value within 1 to 255.
             // Casting before that check would turn 256 into 0.
-            int ret = ProtocoHelper.UHFSetReaderInvalidTime(mAddr, (byte)invalid);
+            int ret = ProtocoHelper.UHFSetReaderInvalidTime(mAddr, (byte)interval);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 if (ret == ProtocoHelper.DEVICE_ERROR_NO_CONNECT)
