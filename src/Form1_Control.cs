@@ -220,10 +220,10 @@ namespace MI610ThirdEdition
             btn_changeKey.Enabled = false;
 
             mIsConnected = false;
-            byte ui8ReM = 0;
+            byte readerType = 0;
             // The handshake with 0 is issued while the link is still open, ahead of
             // DeviceExitCommunicate2.
-            ProtocoHelper.HandShakeConnect(mAddr, 0, ref ui8ReM, ref mKey[0]);
+            ProtocoHelper.HandShakeConnect(mAddr, 0, ref readerType, ref mKey[0]);
 
             ProtocoHelper.DeviceExitCommunicate2();
             // -1 marks that no connection type is active.
