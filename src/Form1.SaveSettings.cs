@@ -776,9 +776,9 @@ namespace MI610ThirdEdition
         /// type 1 adds 18. Type 3 adds the minimum for its hardware version and multiplies by 100,
         /// so index 2 with a minimum of 15 gives 1700. Unknown types return 0.
         /// </summary>
-        private int UhfGetReaderPower(byte readerType, string hardwareVersion)
+        private int UhfGetReaderPower(byte moduleType, string hardwareVersion)
         {
-            switch (readerType)
+            switch (moduleType)
             {
                 case ProtocoHelper.MODULE_UM100_A:
                     {
@@ -807,7 +807,7 @@ namespace MI610ThirdEdition
         /// and 6 give 903000 as the start and 4 channels with a spacing of 50. The end index must
         /// be greater than the start index. Type 3 also allows them to be equal.
         /// </summary>
-        private void UhfGetReaderFrquecy(byte readerType, ref byte freqSpace, ref byte freqQuantity, ref int startFreq, ref byte channel, ref byte area)
+        private void UhfGetReaderFrquecy(byte moduleType, ref byte freqSpace, ref byte freqQuantity, ref int startFreq, ref byte channel, ref byte area)
         {
             int startInde = 0;
             int endIndx = 0;
@@ -815,7 +815,7 @@ namespace MI610ThirdEdition
 
             startInde = mComStartFreq.SelectedIndex;
             endIndx = mComEndFreq.SelectedIndex;
-            switch (readerType)
+            switch (moduleType)
             {
                 case ProtocoHelper.MODULE_UM100_A:
                 case ProtocoHelper.MODULE_UM100_B:
