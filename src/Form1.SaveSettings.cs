@@ -809,51 +809,51 @@ namespace MI610ThirdEdition
         /// </summary>
         private void UhfGetReaderFrquecy(byte moduleType, ref byte freqSpace, ref byte freqQuantity, ref int startFreq, ref byte channel, ref byte area)
         {
-            int startInde = 0;
-            int endIndx = 0;
+            int startIndex = 0;
+            int endIndex = 0;
 
 
-            startInde = mComStartFreq.SelectedIndex;
-            endIndx = mComEndFreq.SelectedIndex;
+            startIndex = mComStartFreq.SelectedIndex;
+            endIndex = mComEndFreq.SelectedIndex;
             switch (moduleType)
             {
                 case ProtocoHelper.MODULE_UM100_A:
                 case ProtocoHelper.MODULE_UM100_B:
                     {
-                        if (endIndx <= startInde)
+                        if (endIndex <= startIndex)
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
                         if (mFrequencyType == 1)
                         {
-                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
-                            freqQuantity = (byte)(endIndx - startInde);
+                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startIndex));
+                            freqQuantity = (byte)(endIndex - startIndex);
                             freqSpace = 50;
                         }
                         else if (mFrequencyType == 2)
                         {
-                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
-                            freqQuantity = (byte)(endIndx - startInde);
+                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startIndex));
+                            freqQuantity = (byte)(endIndex - startIndex);
                             freqSpace = 50;
                         }
                         break;
                     }
                 case ProtocoHelper.MODULE_IM300:
                     {
-                        if (endIndx <= startInde)
+                        if (endIndex <= startIndex)
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
                         // Type 2 sends the start as a 1-based index and the quantity as the
                         // 1-based end index, not as a count.
-                        startFreq = (byte)(startInde + 1);
+                        startFreq = (byte)(startIndex + 1);
                         freqSpace = 0;
-                        freqQuantity = (byte)(endIndx + 1);
+                        freqQuantity = (byte)(endIndex + 1);
                         break;
                     }
                 case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
                     {
-                        if (endIndx < startInde)
+                        if (endIndex < startIndex)
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
@@ -861,13 +861,13 @@ namespace MI610ThirdEdition
                         {
                             // In band 1, type 3 allows at most 9 channels: the difference between
                             // indexes can be at most 8.
-                            if ((endIndx - startInde) > 8)
+                            if ((endIndex - startIndex) > 8)
                             {
                                 throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR_QUANTITY);
                             }
                             area = ProtocoHelper.READ_AREA_M610_USA;
-                            startFreq = startInde;
-                            freqQuantity = (byte)(endIndx - startInde + 1);
+                            startFreq = startIndex;
+                            freqQuantity = (byte)(endIndex - startIndex + 1);
                             freqSpace = 1;
                         }
                         else if (mFrequencyType == 2)
