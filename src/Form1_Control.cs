@@ -709,7 +709,7 @@ namespace MI610ThirdEdition
 
             // Offset and length come straight from the combo boxes.
             byte offset = Convert.ToByte(cb_RW_USER_Offset.Text);
-            byte lenth = Convert.ToByte(cb_RW_USER_Len.Text);
+            byte length = Convert.ToByte(cb_RW_USER_Len.Text);
 
             string value = txt_Write_User.Text.Trim();
             byte[] data = null;
@@ -723,7 +723,7 @@ namespace MI610ThirdEdition
                 }
 
                 data = Utils.HexStringToByteArray(value);
-                if (data.Length != lenth)
+                if (data.Length != length)
                 {
                     throw new Exception("");
                 }
@@ -734,7 +734,7 @@ namespace MI610ThirdEdition
                 return;
             }
 
-            int iRe = ProtocoHelper.UHFHLWriteUserArea(mAddr, pwd, offset, data, lenth);
+            int iRe = ProtocoHelper.UHFHLWriteUserArea(mAddr, pwd, offset, data, length);
             if (iRe != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat(iRe, ((Button)sender).Text + "：" + MulitLanguages.MESSAGE_AIO_Fail);
@@ -752,12 +752,12 @@ namespace MI610ThirdEdition
             }
 
             byte offset = Convert.ToByte(cb_RW_USER_Offset.Text);
-            byte lenth = Convert.ToByte(cb_RW_USER_Len.Text);
+            byte length = Convert.ToByte(cb_RW_USER_Len.Text);
 
             byte[] data = new byte[255];
             byte realLen = 0;
             txt_Read_User.Text = "";
-            int iRe = ProtocoHelper.UHFHLReadUserArea(mAddr, pwd, offset, lenth, data, ref realLen, 255);
+            int iRe = ProtocoHelper.UHFHLReadUserArea(mAddr, pwd, offset, length, data, ref realLen, 255);
 
             if (iRe != ProtocoHelper.DEVICE_ERROR_OK)
             {
