@@ -382,7 +382,7 @@ namespace MI610ThirdEdition
         private void OnSetM610Frequency()
         {
             double baseFreq = 0;
-            Int32 area = 0;
+            Int32 freq = 0;
             String strFreq = "";
             mComStartFreq.Items.Clear();
             mComEndFreq.Items.Clear();
@@ -407,20 +407,20 @@ namespace MI610ThirdEdition
             }
             // The cast applies before the multiply, so the fraction is dropped and only whole MHz
             // is compared: 920.125 gives 920000, 865.1 gives 865000.
-            area = (Int32)baseFreq * 1000;
-            if (area >= ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M)
+            freq = (Int32)baseFreq * 1000;
+            if (freq >= ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M)
             {
                 // Every band at or above 902 MHz gets the same list, starting at 902000 regardless
                 // of baseFreq.
-                area = ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M;
+                freq = ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M;
                 // 52 entries spaced freqSpace * 500 kHz; with freqSpace 1 the list runs 902000,
                 // 902500, ... 927500.
                 for (int i = 0; i < 52; i++)
                 {
-                    strFreq = area.ToString();
+                    strFreq = freq.ToString();
                     mComStartFreq.Items.Add(strFreq);
                     mComEndFreq.Items.Add(strFreq);
-                    area += mReadUHFConfigerBean.freqSpace * ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
+                    freq += mReadUHFConfigerBean.freqSpace * ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                 }
                 mComStartFreq.SelectedIndex = mReadUHFConfigerBean.startFreq;
                 // The end index is start + quantity - 1; for example, start 4 with quantity 3
@@ -432,7 +432,7 @@ namespace MI610ThirdEdition
             else
             {
                 // Recomputed with the fraction kept: 865.1 gives 865100.
-                area = (Int32)(baseFreq * 1000);
+                freq = (Int32)(baseFreq * 1000);
                 Int32 cnFre = ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M;
                 // The lower list is always the seven values 865000 to 868000 in 500 kHz steps.
                 for (int i = 0; i < 7; i++)
@@ -442,12 +442,12 @@ namespace MI610ThirdEdition
                     cnFre += ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K;
                 }
                 // The device counts channels of freqSpace * 200 kHz, as the save writes them from
-                // mLdrFreqToM610Freq. For example, area 865100, startFreq 1 and freqSpace 2 give
+                // mLdrFreqToM610Freq. For example, freq 865100, startFreq 1 and freqSpace 2 give
                 // 865100 + 1 * 400 = 865500.
-                Int32 start = area + mReadUHFConfigerBean.startFreq * mReadUHFConfigerBean.freqSpace * 200;
+                Int32 start = freq + mReadUHFConfigerBean.startFreq * mReadUHFConfigerBean.freqSpace * 200;
                 // Same formula moved on by freqQuality - 1 channels; startFreq 1 with quality 5
                 // gives 865100 + 5 * 400 = 867100.
-                Int32 end = area + (mReadUHFConfigerBean.startFreq + mReadUHFConfigerBean.freqQuality - 1) * mReadUHFConfigerBean.freqSpace * 200;
+                Int32 end = freq + (mReadUHFConfigerBean.startFreq + mReadUHFConfigerBean.freqQuality - 1) * mReadUHFConfigerBean.freqSpace * 200;
                 // The computed kHz value must be a key in mM610FreqToLdrFreq. A missing key
                 // throws, and ShowConfiger reports it as a frequency error.
                 mComStartFreq.SelectedIndex = mM610FreqToLdrFreq[start.ToString()];
