@@ -154,9 +154,9 @@ namespace MI610ThirdEdition
 			// The unmanaged buffer holds up to 100 TAGINFO entries, which matches the 100 passed
 			// to UHFReadTag. It is freed at the end of this method on both the error and the
 			// success path.
-			IntPtr getReadBeans = StructUtils<TAGINFO>.GetStructToIntPtr(100);     //获取标签数组指针 
+			IntPtr tagBuffer = StructUtils<TAGINFO>.GetStructToIntPtr(100);     //获取标签数组指针 
 
-            int result = ProtocoHelper.UHFReadTag(mAddr, getReadBeans, ref length, 100);   //调用读标签 
+            int result = ProtocoHelper.UHFReadTag(mAddr, tagBuffer, ref length, 100);   //调用读标签 
 			if (result != ProtocoHelper.DEVICE_ERROR_OK)
 			{
 				//如果有错误则返回报错信息 
@@ -175,7 +175,7 @@ namespace MI610ThirdEdition
 				else
 				{
 					//读取成功 
-					TAGINFO[] epcArray = StructUtils<TAGINFO>.IntPtrtToStructArray(getReadBeans, length);
+					TAGINFO[] epcArray = StructUtils<TAGINFO>.IntPtrtToStructArray(tagBuffer, length);
 					for (int num = 0; num < epcArray.Length; num++)
 					{
 						//获取真正数组 
@@ -237,7 +237,7 @@ namespace MI610ThirdEdition
 			{
 				// The buffer is freed before mIsReadding is cleared, so a new read can only start
 				// once the previous buffer is gone.
-				StructUtils<TAGINFO>.CloseIntPtr(getReadBeans);
+				StructUtils<TAGINFO>.CloseIntPtr(tagBuffer);
 				mIsReadding = false;
 			}
         }
@@ -252,8 +252,8 @@ namespace MI610ThirdEdition
                 if (this.InvokeRequired)
                 {
                     //转交主UI线程进行UI更新
-                    DelegateShowEpc updateBarDelegate = new DelegateShowEpc(ShowEpc);
-                    this.Invoke(updateBarDelegate);
+                    DelegateShowEpc md = new DelegateShowEpc(ShowEpc);
+                    this.Invoke(md);
                     return;
                 }
                 else
@@ -438,23 +438,23 @@ namespace MI610ThirdEdition
             {
                 return "epc error";
             }
-            byte[] wgEpc = new byte[outputLength];
-            Array.Copy(epc, startByte, wgEpc, 0, outputLength);
+            byte[] rs485Epc = new byte[outputLength];
+            Array.Copy(epc, startByte, rs485Epc, 0, outputLength);
             if (isReverse)
             {
                 //反转 
-                Array.Reverse(wgEpc, 0, wgEpc.Length);
+                Array.Reverse(rs485Epc, 0, rs485Epc.Length);
 
             }
 
             string temp = "";
             if (mode == 0)
             {
-                temp = ByteBarrayToBigInteger_big(wgEpc).ToString();
+                temp = ByteBarrayToBigInteger_big(rs485Epc).ToString();
             }
             else
             {
-		                temp = BitConverter.ToString(wgEpc).Replace('-', ' ');
+		                temp = BitConverter.ToString(rs485Epc).Replace('-', ' ');
             } 
             return temp;
         }
