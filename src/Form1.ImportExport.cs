@@ -117,7 +117,7 @@ namespace MI610ThirdEdition
                     mCBtnLedSwitch.Checked = false;
                 }
                 temp = Convert.ToInt32(settings.WgWorkMode);
-                if (0 == temp)
+                if (ProtocoHelper.WORK_MODE_CONS == temp)
                 {
                     mRBtnReadAlways.Checked = true;
                     mRBtnReadByTrigger.Checked = false;
@@ -143,10 +143,10 @@ namespace MI610ThirdEdition
                 int wgMode = Convert.ToInt32(settings.WgMode);
                 switch (wgMode)
                 {
-                    case 38:
+                    case ProtocoHelper.WG_FORMAT_38:
                         temp = 0;
                         break;
-                    case 52:
+                    case ProtocoHelper.WG_FORMAT_52:
                         temp = 1;
                         break;
                     case 66:
@@ -155,7 +155,7 @@ namespace MI610ThirdEdition
                     case 80:
                         temp = 3;
                         break;
-                    case 88:
+                    case ProtocoHelper.WG_FORMAT_88:
                         temp = 2;
                         break;
                     case 102:
@@ -178,7 +178,7 @@ namespace MI610ThirdEdition
                 temp = Convert.ToInt32(settings.WgStartBytes);
                 mComStartBytes.SelectedIndex = temp;
                 temp = Convert.ToInt32(settings.WGCardOrder);
-                if (1 == temp)
+                if (ProtocoHelper.INVERTED_ORDER == temp)
                 {
                     mRBtnInvertedOutput.Checked = true;
                     mRBtnForwradOutput.Checked = false;
@@ -226,7 +226,7 @@ namespace MI610ThirdEdition
                     mRBtnAutoWork.Checked = false;
                 }
                 temp = Convert.ToInt32(settings.RS485OutputSetting);
-                if (temp == 1)
+                if (temp == ProtocoHelper.RS485_OUTPUT_INVERTED)
                 {
                     mRBtnRS485ForwardOutput.Checked = false;
                     mRBtnRS485InvertedOutput.Checked = true;
