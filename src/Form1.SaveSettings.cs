@@ -446,7 +446,7 @@ namespace MI610ThirdEdition
             }
             // Verify mode sits in the low nibble and DeviceMode in the high nibble. For example,
             // verifyMode 1 and DeviceMode 2 give 0x21.
-            byte aioMode = (byte)(mSaveConfigerBean.verifyMode | (byte)(mSaveConfigerBean.DeviceMode << 4));
+            byte aioMode = (byte)(mSaveConfigerBean.verifyMode | (mSaveConfigerBean.DeviceMode << 4));
             ret = ProtocoHelper.UHFSetAIOMode(mAddr, aioMode);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {

@@ -153,12 +153,10 @@ namespace MI610ThirdEdition
                     return;
                 }
 
-                // Byte length of what was read. For example, 45 records give 360 bytes.
-                UInt32 ui32RecLen = (uint)(ui16Total * 8);
-
                 try
                 {
-                    NpoiUtils.WriteExcel_log(records, mPath_save, (Int32)ui32RecLen);
+                    // Byte length of what was read. For example, 45 records give 360 bytes.
+                    NpoiUtils.WriteExcel_log(records, mPath_save, ui16Total * 8);
                 }
                 catch (Exception)
                 {
