@@ -770,7 +770,7 @@ namespace MI610ThirdEdition
             Thread.Sleep(30);
 
             //窗口动画
-            AnimateWindows.AnimateWindow(Handle, 300, 0xD0000);
+            AnimateWindows.AnimateWindow(Handle, 300, AnimateWindows.AW_HIDE | AnimateWindows.AW_SLIDE | AnimateWindows.AW_BLEND);
         }
 
         #endregion
