@@ -646,7 +646,6 @@ namespace MI610ThirdEdition
         /// </summary>
         private bool CheckUhfModule(int checkMode)
         {
-            byte[] sendBuffer = new byte[255];
             byte moduleStatus = 0;
             int ret = 0;
 
@@ -655,10 +654,6 @@ namespace MI610ThirdEdition
             byte freqQuality = 0;
             int startFreq = 0;
 
-            byte wgParamters = 0;
-            byte ledAndBuzzer = 0;
-
-            byte channel = 0;
             byte area = 0;
 
             UHFConfigerBean bean = new UHFConfigerBean();
