@@ -31,7 +31,7 @@ namespace MI610ThirdEdition
             this.mLabStatus.Text = "UHF Demo-UN-V3.00";
             this.mLabStatus.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // contextMenuStrip1
+            // contextMenuStrip3
             // 
             this.contextMenuStrip3.BackColor = System.Drawing.Color.FromArgb(214, 234, 255);
             this.contextMenuStrip3.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
