@@ -446,7 +446,7 @@ namespace MI610ThirdEdition
             }
             // Verify mode sits in the low nibble and DeviceMode in the high nibble. For example,
             // verifyMode 1 and DeviceMode 2 give 0x21.
-            byte aioMode = (byte)(mSaveConfigerBean.verifyMode | (byte)(mSaveConfigerBean.DeviceMode << 4));
+            byte aioMode = (byte)(mSaveConfigerBean.verifyMode | (mSaveConfigerBean.DeviceMode << 4));
             ret = ProtocoHelper.UHFSetAIOMode(mAddr, aioMode);
             if (ret != ProtocoHelper.DEVICE_ERROR_OK)
             {
@@ -646,7 +646,6 @@ namespace MI610ThirdEdition
         /// </summary>
         private bool CheckUhfModule(int checkMode)
         {
-            byte[] sendBuffer = new byte[255];
             byte moduleStatus = 0;
             int ret = 0;
 
@@ -655,10 +654,6 @@ namespace MI610ThirdEdition
             byte freqQuality = 0;
             int startFreq = 0;
 
-            byte wgParamters = 0;
-            byte ledAndBuzzer = 0;
-
-            byte channel = 0;
             byte area = 0;
 
             UHFConfigerBean bean = new UHFConfigerBean();
@@ -776,9 +771,9 @@ namespace MI610ThirdEdition
         /// type 1 adds 18. Type 3 adds the minimum for its hardware version and multiplies by 100,
         /// so index 2 with a minimum of 15 gives 1700. Unknown types return 0.
         /// </summary>
-        private int UhfGetReaderPower(byte readerType, string hardwareVersion)
+        private int UhfGetReaderPower(byte moduleType, string hardwareVersion)
         {
-            switch (readerType)
+            switch (moduleType)
             {
                 case ProtocoHelper.MODULE_UM100_A:
                     {
@@ -807,53 +802,53 @@ namespace MI610ThirdEdition
         /// and 6 give 903000 as the start and 4 channels with a spacing of 50. The end index must
         /// be greater than the start index. Type 3 also allows them to be equal.
         /// </summary>
-        private void UhfGetReaderFrquecy(byte readerType, ref byte freqSpace, ref byte freqQuantity, ref int startFreq, ref byte channel, ref byte area)
+        private void UhfGetReaderFrquecy(byte moduleType, ref byte freqSpace, ref byte freqQuantity, ref int startFreq, ref byte channel, ref byte area)
         {
-            int startInde = 0;
-            int endIndx = 0;
+            int startIndex = 0;
+            int endIndex = 0;
 
 
-            startInde = mComStartFreq.SelectedIndex;
-            endIndx = mComEndFreq.SelectedIndex;
-            switch (readerType)
+            startIndex = mComStartFreq.SelectedIndex;
+            endIndex = mComEndFreq.SelectedIndex;
+            switch (moduleType)
             {
                 case ProtocoHelper.MODULE_UM100_A:
                 case ProtocoHelper.MODULE_UM100_B:
                     {
-                        if (endIndx <= startInde)
+                        if (endIndex <= startIndex)
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
                         if (mFrequencyType == 1)
                         {
-                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
-                            freqQuantity = (byte)(endIndx - startInde);
+                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_900M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startIndex));
+                            freqQuantity = (byte)(endIndex - startIndex);
                             freqSpace = 50;
                         }
                         else if (mFrequencyType == 2)
                         {
-                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startInde));
-                            freqQuantity = (byte)(endIndx - startInde);
+                            startFreq = (ProtocoHelper.READER_FREQENCY_TABLE_FREQ_MIN_800M + (ProtocoHelper.READER_FREQENCY_TABLE_SPACE_500K * startIndex));
+                            freqQuantity = (byte)(endIndex - startIndex);
                             freqSpace = 50;
                         }
                         break;
                     }
                 case ProtocoHelper.MODULE_IM300:
                     {
-                        if (endIndx <= startInde)
+                        if (endIndex <= startIndex)
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
                         // Type 2 sends the start as a 1-based index and the quantity as the
                         // 1-based end index, not as a count.
-                        startFreq = (byte)(startInde + 1);
+                        startFreq = (byte)(startIndex + 1);
                         freqSpace = 0;
-                        freqQuantity = (byte)(endIndx + 1);
+                        freqQuantity = (byte)(endIndex + 1);
                         break;
                     }
                 case ProtocoHelper.MODULE_M610_THIRD_GENERATION:
                     {
-                        if (endIndx < startInde)
+                        if (endIndex < startIndex)
                         {
                             throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR);
                         }
@@ -861,13 +856,13 @@ namespace MI610ThirdEdition
                         {
                             // In band 1, type 3 allows at most 9 channels: the difference between
                             // indexes can be at most 8.
-                            if ((endIndx - startInde) > 8)
+                            if ((endIndex - startIndex) > 8)
                             {
                                 throw new Exception(MulitLanguages.MESSAGE_FREQ_ERROR_QUANTITY);
                             }
                             area = ProtocoHelper.READ_AREA_M610_USA;
-                            startFreq = startInde;
-                            freqQuantity = (byte)(endIndx - startInde + 1);
+                            startFreq = startIndex;
+                            freqQuantity = (byte)(endIndex - startIndex + 1);
                             freqSpace = 1;
                         }
                         else if (mFrequencyType == 2)

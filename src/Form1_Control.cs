@@ -153,12 +153,10 @@ namespace MI610ThirdEdition
                     return;
                 }
 
-                // Byte length of what was read. For example, 45 records give 360 bytes.
-                UInt32 ui32RecLen = (uint)(ui16Total * 8);
-
                 try
                 {
-                    NpoiUtils.WriteExcel_log(records, mPath_save, (Int32)ui32RecLen);
+                    // Byte length of what was read. For example, 45 records give 360 bytes.
+                    NpoiUtils.WriteExcel_log(records, mPath_save, ui16Total * 8);
                 }
                 catch (Exception)
                 {
@@ -220,10 +218,10 @@ namespace MI610ThirdEdition
             btn_changeKey.Enabled = false;
 
             mIsConnected = false;
-            byte ui8ReM = 0;
+            byte readerType = 0;
             // The handshake with 0 is issued while the link is still open, ahead of
             // DeviceExitCommunicate2.
-            ProtocoHelper.HandShakeConnect(mAddr, 0, ref ui8ReM, ref mKey[0]);
+            ProtocoHelper.HandShakeConnect(mAddr, 0, ref readerType, ref mKey[0]);
 
             ProtocoHelper.DeviceExitCommunicate2();
             // -1 marks that no connection type is active.
@@ -709,7 +707,7 @@ namespace MI610ThirdEdition
 
             // Offset and length come straight from the combo boxes.
             byte offset = Convert.ToByte(cb_RW_USER_Offset.Text);
-            byte lenth = Convert.ToByte(cb_RW_USER_Len.Text);
+            byte length = Convert.ToByte(cb_RW_USER_Len.Text);
 
             string value = txt_Write_User.Text.Trim();
             byte[] data = null;
@@ -723,7 +721,7 @@ namespace MI610ThirdEdition
                 }
 
                 data = Utils.HexStringToByteArray(value);
-                if (data.Length != lenth)
+                if (data.Length != length)
                 {
                     throw new Exception("");
                 }
@@ -734,7 +732,7 @@ namespace MI610ThirdEdition
                 return;
             }
 
-            int iRe = ProtocoHelper.UHFHLWriteUserArea(mAddr, pwd, offset, data, lenth);
+            int iRe = ProtocoHelper.UHFHLWriteUserArea(mAddr, pwd, offset, data, length);
             if (iRe != ProtocoHelper.DEVICE_ERROR_OK)
             {
                 WriteLogcat(iRe, ((Button)sender).Text + "：" + MulitLanguages.MESSAGE_AIO_Fail);
@@ -752,12 +750,12 @@ namespace MI610ThirdEdition
             }
 
             byte offset = Convert.ToByte(cb_RW_USER_Offset.Text);
-            byte lenth = Convert.ToByte(cb_RW_USER_Len.Text);
+            byte length = Convert.ToByte(cb_RW_USER_Len.Text);
 
             byte[] data = new byte[255];
             byte realLen = 0;
             txt_Read_User.Text = "";
-            int iRe = ProtocoHelper.UHFHLReadUserArea(mAddr, pwd, offset, lenth, data, ref realLen, 255);
+            int iRe = ProtocoHelper.UHFHLReadUserArea(mAddr, pwd, offset, length, data, ref realLen, 255);
 
             if (iRe != ProtocoHelper.DEVICE_ERROR_OK)
             {
