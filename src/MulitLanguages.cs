@@ -1134,15 +1134,15 @@ namespace MI610ThirdEdition
                     switch (jsonName)
                     {
                         case "LanguageEN.json":
-                            JsonUtils.WriteJsonFile(JsonUtils.DoMainToJson(LanguageEn), mJsonFilePath + jsonName);
+                            JsonUtils.WriteJsonFile(JsonUtils.DomainToJson(LanguageEn), mJsonFilePath + jsonName);
                             break;
                         case "LanguageCN.json":
-                            JsonUtils.WriteJsonFile(JsonUtils.DoMainToJson(LanguageCn), mJsonFilePath + jsonName);
+                            JsonUtils.WriteJsonFile(JsonUtils.DomainToJson(LanguageCn), mJsonFilePath + jsonName);
                             break;
                         // Any name other than the two known files is filled with English defaults
                         // under that name.
                         default:
-                            JsonUtils.WriteJsonFile(JsonUtils.DoMainToJson(LanguageEn), mJsonFilePath + jsonName);
+                            JsonUtils.WriteJsonFile(JsonUtils.DomainToJson(LanguageEn), mJsonFilePath + jsonName);
                             break;
                     }
                 }
@@ -1555,7 +1555,7 @@ namespace MI610ThirdEdition
                 remark = "English = en, Chinese = cn",
                 languageSetting = "en",
             };
-            JsonUtils.WriteJsonFile(JsonUtils.DoMainToJson(languageSetting), path);
+            JsonUtils.WriteJsonFile(JsonUtils.DomainToJson(languageSetting), path);
         }
 
         /// <summary>
@@ -1581,7 +1581,7 @@ namespace MI610ThirdEdition
                 };
                 // Overwrites the whole settings file, so any other content in it is replaced by
                 // these two values.
-                JsonUtils.WriteJsonFile(JsonUtils.DoMainToJson(languageSetting), mJsonFilePath + "LanguageSetting.json");
+                JsonUtils.WriteJsonFile(JsonUtils.DomainToJson(languageSetting), mJsonFilePath + "LanguageSetting.json");
             }
             catch (Exception ex)
             {

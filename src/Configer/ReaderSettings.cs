@@ -69,7 +69,7 @@ namespace MI610ThirdEdition.Configer
                     throw new Exception(MulitLanguages.MESSAGE_FILE_NOT_FOUND);
                 using (StreamReader sr = new StreamReader(path, Encoding.Default))
                 {
-                    return FastJsonUtils<ReaderSettings>.JsonToDoMain(sr.ReadToEnd());
+                    return FastJsonUtils<ReaderSettings>.JsonToDomain(sr.ReadToEnd());
                 }
             }
             catch (Exception ex)
@@ -84,7 +84,7 @@ namespace MI610ThirdEdition.Configer
         /// </summary>
         public static void ExportSettings(ReaderSettings settings, string path)
         {
-            JsonUtils.WriteJsonFile(JsonUtils.DoMainToJson(settings), path);
+            JsonUtils.WriteJsonFile(JsonUtils.DomainToJson(settings), path);
         }
     }
 }

@@ -17,7 +17,7 @@ namespace MI610ThirdEdition.Util
         /// <summary>
         /// The object as indented JSON, null properties included.
         /// </summary>
-        public static string DoMainToJson(object domain)
+        public static string DomainToJson(object domain)
         {
             return JsonConvert.SerializeObject(domain, Formatting.Indented);
         }

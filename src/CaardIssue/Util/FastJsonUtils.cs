@@ -7,7 +7,7 @@ namespace CaardIssue.Util
     /// </summary>
     public static class FastJsonUtils<T>
     {
-        public static T JsonToDoMain(string json)
+        public static T JsonToDomain(string json)
         {
             return JsonConvert.DeserializeObject<T>(json);
         }
