@@ -1529,11 +1529,10 @@ namespace MI610ThirdEdition
                     JObject jobjAll = (JObject)JToken.ReadFrom(jr);
                     // Only languageSetting is read back. The remark written alongside it is for
                     // people editing the file and is ignored on load.
-                    LanguageSetting languageSetting = new LanguageSetting
+                    return new LanguageSetting
                     {
                         languageSetting = jobjAll["languageSetting"].ToString()
                     };
-                    return languageSetting;
                 }
             }
             catch (Exception ex)
