@@ -91,7 +91,7 @@ namespace 文件生成工具.Util
         /// <param name="title">列名</param>
         /// <param name="value">数据</param>
         /// <param name="path">excel文件路径</param>
-        public static void ExportToExeclFile_col(string title, byte[] value, string path)
+        public static void ExportToExcelFile_col(string title, byte[] value, string path)
         {
             SXSSFWorkbook sxssfworkBook = null;
             SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
@@ -170,7 +170,7 @@ namespace 文件生成工具.Util
         /// Puts one byte array per column as two-digit uppercase hex. Shorter arrays are padded
         /// with a single space so that every row has a cell in each column.
         /// </summary>
-        public static void ExportToExeclFile_col_multi(string[] title, string path, params byte[][] value)
+        public static void ExportToExcelFile_col_multi(string[] title, string path, params byte[][] value)
         {
             // A null params array returns without creating a file. An empty one fails at value[0].
             if (value == null)
@@ -270,7 +270,7 @@ namespace 文件生成工具.Util
         /// Writes all bytes across a single data row, one decimal-text cell per byte, below the
         /// header.
         /// </summary>
-        public static void ExportToExeclFile_row(string[] title, byte[] value, string path)
+        public static void ExportToExcelFile_row(string[] title, byte[] value, string path)
         {
             SXSSFWorkbook sxssfworkBook = null;
             SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
@@ -343,7 +343,7 @@ namespace 文件生成工具.Util
         /// Transposed form of the column variant: each array becomes one row of hex cells. The row
         /// width is the longest array, and shorter rows are padded with spaces.
         /// </summary>
-        public static void ExportToExeclFile_row_multi(string[] title, string path, params byte[][] value)
+        public static void ExportToExcelFile_row_multi(string[] title, string path, params byte[][] value)
         {
             if (value == null)
             {
