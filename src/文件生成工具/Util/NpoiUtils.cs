@@ -94,12 +94,12 @@ namespace 文件生成工具.Util
         public static void ExportToExcelFile_col(string title, byte[] value, string path)
         {
             SXSSFWorkbook sxssfworkBook = null;
-            SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
-            sxssfworkBook = sxssfcreate.getSxssfworkBook();
+            SXSSFWorkbookBean sxssfbean = CreateSXSSFWorkbook();
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
             ISheet sheet = null;
             IRow row = null;
-            ICellStyle style = sxssfcreate.getStyle();
-            ICellStyle dataStyle = sxssfcreate.getDataStyle();
+            ICellStyle style = sxssfbean.getStyle();
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
@@ -178,13 +178,13 @@ namespace 文件生成工具.Util
                 return;
             }
             SXSSFWorkbook sxssfworkBook = null;
-            SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
-            sxssfworkBook = sxssfcreate.getSxssfworkBook();
+            SXSSFWorkbookBean sxssfbean = CreateSXSSFWorkbook();
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
             ISheet sheet = null;
             IRow row = null;
             ICell cell = null;
-            ICellStyle style = sxssfcreate.getStyle();
-            ICellStyle dataStyle = sxssfcreate.getDataStyle();
+            ICellStyle style = sxssfbean.getStyle();
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
@@ -273,12 +273,12 @@ namespace 文件生成工具.Util
         public static void ExportToExcelFile_row(string[] title, byte[] value, string path)
         {
             SXSSFWorkbook sxssfworkBook = null;
-            SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
-            sxssfworkBook = sxssfcreate.getSxssfworkBook();
+            SXSSFWorkbookBean sxssfbean = CreateSXSSFWorkbook();
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
             ISheet sheet = null;
             IRow row = null;
-            ICellStyle style = sxssfcreate.getStyle();
-            ICellStyle dataStyle = sxssfcreate.getDataStyle();
+            ICellStyle style = sxssfbean.getStyle();
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
@@ -350,13 +350,13 @@ namespace 文件生成工具.Util
                 return;
             }
             SXSSFWorkbook sxssfworkBook = null;
-            SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
-            sxssfworkBook = sxssfcreate.getSxssfworkBook();
+            SXSSFWorkbookBean sxssfbean = CreateSXSSFWorkbook();
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
             ISheet sheet = null;
             IRow row = null;
             ICell cell = null;
-            ICellStyle style = sxssfcreate.getStyle();
-            ICellStyle dataStyle = sxssfcreate.getDataStyle();
+            ICellStyle style = sxssfbean.getStyle();
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
