@@ -105,12 +105,12 @@ namespace 文件生成工具.Util
             row = sheet.CreateRow(0);
             // Loops exactly once, so only column 0 gets the title and a 20-character width (20 *
             // 256 units).
-            for (int hsssfi = 0; hsssfi < 1; hsssfi++)
+            for (int col = 0; col < 1; col++)
             {
-                ICell cell = row.CreateCell(hsssfi);
+                ICell cell = row.CreateCell(col);
                 cell.SetCellValue(title);
                 cell.CellStyle = style;
-                sheet.SetColumnWidth(hsssfi, 20 * 256);
+                sheet.SetColumnWidth(col, 20 * 256);
             }
             int j = 0;
             try
@@ -188,12 +188,12 @@ namespace 文件生成工具.Util
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
-            for (int hsssfi = 0; hsssfi < title.Length; hsssfi++)
+            for (int col = 0; col < title.Length; col++)
             {
-                cell = row.CreateCell(hsssfi);
-                cell.SetCellValue(title[hsssfi]);
+                cell = row.CreateCell(col);
+                cell.SetCellValue(title[col]);
                 cell.CellStyle = style;
-                sheet.SetColumnWidth(hsssfi, 20 * 256);
+                sheet.SetColumnWidth(col, 20 * 256);
             }
             int j = 0;
             int width = value.Length;
@@ -282,12 +282,12 @@ namespace 文件生成工具.Util
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
-            for (int hsssfi = 0; hsssfi < title.Length; hsssfi++)
+            for (int col = 0; col < title.Length; col++)
             {
-                ICell cell = row.CreateCell(hsssfi);
-                cell.SetCellValue(title[hsssfi]);
+                ICell cell = row.CreateCell(col);
+                cell.SetCellValue(title[col]);
                 cell.CellStyle = style;
-                sheet.SetColumnWidth(hsssfi, 20 * 256);
+                sheet.SetColumnWidth(col, 20 * 256);
             }
             int j = 0;
             try
@@ -360,12 +360,12 @@ namespace 文件生成工具.Util
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
-            for (int hsssfi = 0; hsssfi < title.Length; hsssfi++)
+            for (int col = 0; col < title.Length; col++)
             {
-                cell = row.CreateCell(hsssfi);
-                cell.SetCellValue(title[hsssfi]);
+                cell = row.CreateCell(col);
+                cell.SetCellValue(title[col]);
                 cell.CellStyle = style;
-                sheet.SetColumnWidth(hsssfi, 20 * 256);
+                sheet.SetColumnWidth(col, 20 * 256);
             }
             int j = 0;
             int width = value.Length;
