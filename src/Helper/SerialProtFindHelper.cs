@@ -119,14 +119,14 @@ namespace MI610ThirdEdition.Helper
         /// <returns></returns>
         public static string[] GetCom()
         {
-            string[] SerialPortName = GetSerialPort();
-            if (SerialPortName == null)
+            string[] deviceNames = GetSerialPort();
+            if (deviceNames == null)
             {
                 return null;
             }
 
-            List<string> NowSerialPortName = new List<string>();
-            foreach (var deviceName in SerialPortName)
+            List<string> portNames = new List<string>();
+            foreach (var deviceName in deviceNames)
             {
                 // LastIndexOf is used so that a device name with other brackets earlier in it
                 // still yields the final bracketed port. The closing ")" is assumed to be the last
@@ -134,11 +134,11 @@ namespace MI610ThirdEdition.Helper
                 int index = deviceName.LastIndexOf("(", System.StringComparison.Ordinal);
                 if (index >= 0)
                 {
-                    NowSerialPortName.Add(deviceName.Substring(index + 1, deviceName.Length - index - 2));
+                    portNames.Add(deviceName.Substring(index + 1, deviceName.Length - index - 2));
                 }
             }
 
-            return NowSerialPortName.ToArray();
+            return portNames.ToArray();
         }
     }
 }
