@@ -125,7 +125,7 @@ namespace MI610ThirdEdition
                     isErrorExit = true;
                     goto ALL_ERROR;
                 }
-                mReadUHFConfigerBean.m610FirmwareVersion = Utils.ByteArrayTOAscallString(Utils.GetSubByteArray(recvBuf,0,len));
+                mReadUHFConfigerBean.m610FirmwareVersion = Utils.ByteArrayToAsciiString(Utils.GetSubByteArray(recvBuf,0,len));
                 lock (mLockObject)
                 {
                     Thread.Sleep(20);
@@ -137,7 +137,7 @@ namespace MI610ThirdEdition
                     isErrorExit = true;
                     goto ALL_ERROR;
                 }
-                mReadUHFConfigerBean.m610HardwareVersion = Utils.ByteArrayTOAscallString(Utils.GetSubByteArray(recvBuf, 0, len));
+                mReadUHFConfigerBean.m610HardwareVersion = Utils.ByteArrayToAsciiString(Utils.GetSubByteArray(recvBuf, 0, len));
                 lock (mLockObject)
                 {
                     Thread.Sleep(20);

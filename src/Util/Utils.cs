@@ -23,7 +23,7 @@ namespace MI610ThirdEdition.Util
         /// <summary>
         /// Reads the bytes as ASCII text, ending at the first NUL byte.
         /// </summary>
-        public static string ByteArrayTOAscallString(byte[] data)
+        public static string ByteArrayToAsciiString(byte[] data)
         {
             return Encoding.ASCII.GetString(data).TrimEnd('\0');
         }
