@@ -175,7 +175,7 @@ namespace MI610ThirdEdition
 				else
 				{
 					//读取成功 
-					TAGINFO[] epcArray = StructUtils<TAGINFO>.IntPtrtToStructArray(getReadBeans, length);
+					TAGINFO[] epcArray = StructUtils<TAGINFO>.IntPtrToStructArray(getReadBeans, length);
 					for (int num = 0; num < epcArray.Length; num++)
 					{
 						//获取真正数组 

@@ -282,7 +282,7 @@ namespace MI610ThirdEdition.Tests
             {
                 int count = 0;
                 Assert.Equal(ProtocoHelper.DEVICE_ERROR_OK, ProtocoHelper.UHFGetTcpModeInventoryBean(ref bytes[0], bytes.Length, buffer, ref count, 10));
-                return StructUtils<TCP_MODE_INVENTORY_BEAN>.IntPtrtToStructArray(buffer, count);
+                return StructUtils<TCP_MODE_INVENTORY_BEAN>.IntPtrToStructArray(buffer, count);
             }
             finally
             {

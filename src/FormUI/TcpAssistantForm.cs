@@ -465,7 +465,7 @@ namespace MI610ThirdEdition.FormUI
                     ref tagCount,
                     unpackMaxCount);
 
-                TCP_MODE_INVENTORY_BEAN[] inventoryBeanList = StructUtils<TCP_MODE_INVENTORY_BEAN>.IntPtrtToStructArray(intPtrInventoryBean, tagCount);
+                TCP_MODE_INVENTORY_BEAN[] inventoryBeanList = StructUtils<TCP_MODE_INVENTORY_BEAN>.IntPtrToStructArray(intPtrInventoryBean, tagCount);
                 ShowBeanInfo(0, inventoryBeanList);
             }
             catch (Exception)
@@ -498,7 +498,7 @@ namespace MI610ThirdEdition.FormUI
                     ref tagCount,
                     unpackMaxCount);
 
-                REAL_INVENTORY_BEAN[] inventoryBeanList = StructUtils<REAL_INVENTORY_BEAN>.IntPtrtToStructArray(intPtrInventoryBean, tagCount);
+                REAL_INVENTORY_BEAN[] inventoryBeanList = StructUtils<REAL_INVENTORY_BEAN>.IntPtrToStructArray(intPtrInventoryBean, tagCount);
                 ShowBeanInfo(2, inventoryBeanList);
             }
             catch (Exception)

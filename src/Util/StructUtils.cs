@@ -22,7 +22,7 @@ namespace MI610ThirdEdition.Util
         /// <summary>
         /// Reads the first count structures of the buffer.
         /// </summary>
-        public static T[] IntPtrtToStructArray(IntPtr ptr, int count)
+        public static T[] IntPtrToStructArray(IntPtr ptr, int count)
         {
             int size = Marshal.SizeOf(typeof(T));
             T[] array = new T[count];
