@@ -119,7 +119,7 @@ namespace MI610ThirdEdition.FormUI
                 if (!mIsRunning)
                 {
                     mServerIp = this.cb_TCP_ip.Text.Trim();
-                    if (!Utils.IsMathIpAddress(mServerIp))
+                    if (!Utils.IsIpAddress(mServerIp))
                     {
                         ShowMessage(0, MulitLanguages.MESSAGE_CONNECT_FAIL);
                         return;

@@ -107,7 +107,7 @@ namespace MI610ThirdEdition.Util
         /// <summary>
         /// True for a dotted IPv4 address of four numbers 0-255, e.g. "192.168.1.200".
         /// </summary>
-        public static bool IsMathIpAddress(string ip)
+        public static bool IsIpAddress(string ip)
         {
             IPAddress address;
             return ip != null && Regex.IsMatch(ip, @"^\d{1,3}(\.\d{1,3}){3}$") && IPAddress.TryParse(ip, out address);
