@@ -91,26 +91,26 @@ namespace 文件生成工具.Util
         /// <param name="title">列名</param>
         /// <param name="value">数据</param>
         /// <param name="path">excel文件路径</param>
-        public static void ExportToExeclFile_col(string title, byte[] value, string path)
+        public static void ExportToExcelFile_col(string title, byte[] value, string path)
         {
             SXSSFWorkbook sxssfworkBook = null;
-            SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
-            sxssfworkBook = sxssfcreate.getSxssfworkBook();
+            SXSSFWorkbookBean sxssfbean = CreateSXSSFWorkbook();
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
             ISheet sheet = null;
             IRow row = null;
-            ICellStyle style = sxssfcreate.getStyle();
-            ICellStyle dataStyle = sxssfcreate.getDataStyle();
+            ICellStyle style = sxssfbean.getStyle();
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
             // Loops exactly once, so only column 0 gets the title and a 20-character width (20 *
             // 256 units).
-            for (int hsssfi = 0; hsssfi < 1; hsssfi++)
+            for (int col = 0; col < 1; col++)
             {
-                ICell cell = row.CreateCell(hsssfi);
+                ICell cell = row.CreateCell(col);
                 cell.SetCellValue(title);
                 cell.CellStyle = style;
-                sheet.SetColumnWidth(hsssfi, 20 * 256);
+                sheet.SetColumnWidth(col, 20 * 256);
             }
             int j = 0;
             try
@@ -170,7 +170,7 @@ namespace 文件生成工具.Util
         /// Puts one byte array per column as two-digit uppercase hex. Shorter arrays are padded
         /// with a single space so that every row has a cell in each column.
         /// </summary>
-        public static void ExportToExeclFile_col_multi(string[] title, string path, params byte[][] value)
+        public static void ExportToExcelFile_col_multi(string[] title, string path, params byte[][] value)
         {
             // A null params array returns without creating a file. An empty one fails at value[0].
             if (value == null)
@@ -178,22 +178,22 @@ namespace 文件生成工具.Util
                 return;
             }
             SXSSFWorkbook sxssfworkBook = null;
-            SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
-            sxssfworkBook = sxssfcreate.getSxssfworkBook();
+            SXSSFWorkbookBean sxssfbean = CreateSXSSFWorkbook();
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
             ISheet sheet = null;
             IRow row = null;
             ICell cell = null;
-            ICellStyle style = sxssfcreate.getStyle();
-            ICellStyle dataStyle = sxssfcreate.getDataStyle();
+            ICellStyle style = sxssfbean.getStyle();
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
-            for (int hsssfi = 0; hsssfi < title.Length; hsssfi++)
+            for (int col = 0; col < title.Length; col++)
             {
-                cell = row.CreateCell(hsssfi);
-                cell.SetCellValue(title[hsssfi]);
+                cell = row.CreateCell(col);
+                cell.SetCellValue(title[col]);
                 cell.CellStyle = style;
-                sheet.SetColumnWidth(hsssfi, 20 * 256);
+                sheet.SetColumnWidth(col, 20 * 256);
             }
             int j = 0;
             int width = value.Length;
@@ -270,24 +270,24 @@ namespace 文件生成工具.Util
         /// Writes all bytes across a single data row, one decimal-text cell per byte, below the
         /// header.
         /// </summary>
-        public static void ExportToExeclFile_row(string[] title, byte[] value, string path)
+        public static void ExportToExcelFile_row(string[] title, byte[] value, string path)
         {
             SXSSFWorkbook sxssfworkBook = null;
-            SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
-            sxssfworkBook = sxssfcreate.getSxssfworkBook();
+            SXSSFWorkbookBean sxssfbean = CreateSXSSFWorkbook();
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
             ISheet sheet = null;
             IRow row = null;
-            ICellStyle style = sxssfcreate.getStyle();
-            ICellStyle dataStyle = sxssfcreate.getDataStyle();
+            ICellStyle style = sxssfbean.getStyle();
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
-            for (int hsssfi = 0; hsssfi < title.Length; hsssfi++)
+            for (int col = 0; col < title.Length; col++)
             {
-                ICell cell = row.CreateCell(hsssfi);
-                cell.SetCellValue(title[hsssfi]);
+                ICell cell = row.CreateCell(col);
+                cell.SetCellValue(title[col]);
                 cell.CellStyle = style;
-                sheet.SetColumnWidth(hsssfi, 20 * 256);
+                sheet.SetColumnWidth(col, 20 * 256);
             }
             int j = 0;
             try
@@ -343,29 +343,29 @@ namespace 文件生成工具.Util
         /// Transposed form of the column variant: each array becomes one row of hex cells. The row
         /// width is the longest array, and shorter rows are padded with spaces.
         /// </summary>
-        public static void ExportToExeclFile_row_multi(string[] title, string path, params byte[][] value)
+        public static void ExportToExcelFile_row_multi(string[] title, string path, params byte[][] value)
         {
             if (value == null)
             {
                 return;
             }
             SXSSFWorkbook sxssfworkBook = null;
-            SXSSFWorkbookBean sxssfcreate = CreateSXSSFWorkbook();
-            sxssfworkBook = sxssfcreate.getSxssfworkBook();
+            SXSSFWorkbookBean sxssfbean = CreateSXSSFWorkbook();
+            sxssfworkBook = sxssfbean.getSxssfworkBook();
             ISheet sheet = null;
             IRow row = null;
             ICell cell = null;
-            ICellStyle style = sxssfcreate.getStyle();
-            ICellStyle dataStyle = sxssfcreate.getDataStyle();
+            ICellStyle style = sxssfbean.getStyle();
+            ICellStyle dataStyle = sxssfbean.getDataStyle();
             sheet = sxssfworkBook.CreateSheet("表1");
             //产生Header列
             row = sheet.CreateRow(0);
-            for (int hsssfi = 0; hsssfi < title.Length; hsssfi++)
+            for (int col = 0; col < title.Length; col++)
             {
-                cell = row.CreateCell(hsssfi);
-                cell.SetCellValue(title[hsssfi]);
+                cell = row.CreateCell(col);
+                cell.SetCellValue(title[col]);
                 cell.CellStyle = style;
-                sheet.SetColumnWidth(hsssfi, 20 * 256);
+                sheet.SetColumnWidth(col, 20 * 256);
             }
             int j = 0;
             int width = value.Length;
@@ -508,19 +508,19 @@ namespace 文件生成工具.Util
             //新建文件流作为参数创建工作簿对象
             using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
-                IWorkbook sheets = null;
+                IWorkbook workbook = null;
                 try
                 {
                     // The content decides between xls and xlsx: the writers here write xlsx even
                     // into a file named .xls.
-                    sheets = WorkbookFactory.Create(fileStream);
+                    workbook = WorkbookFactory.Create(fileStream);
                 }
                 catch
                 {
                     // A file that holds no workbook goes to the caller, which shows why.
                     throw;
                 }
-                ISheet sheet = sheets.GetSheetAt(0);
+                ISheet sheet = workbook.GetSheetAt(0);
 
                 // LastRowNum is zero-based and inclusive, which is why the loop bound is indexrow
                 // + 1.
