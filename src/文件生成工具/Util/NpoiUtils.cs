@@ -508,18 +508,10 @@ namespace 文件生成工具.Util
             //新建文件流作为参数创建工作簿对象
             using (FileStream fileStream = new FileStream(path, FileMode.Open, FileAccess.Read))
             {
-                IWorkbook workbook = null;
-                try
-                {
-                    // The content decides between xls and xlsx: the writers here write xlsx even
-                    // into a file named .xls.
-                    workbook = WorkbookFactory.Create(fileStream);
-                }
-                catch
-                {
-                    // A file that holds no workbook goes to the caller, which shows why.
-                    throw;
-                }
+                // The content decides between xls and xlsx: the writers here write xlsx even
+                // into a file named .xls. A file that holds no workbook throws to the caller,
+                // which shows why.
+                IWorkbook workbook = WorkbookFactory.Create(fileStream);
                 ISheet sheet = workbook.GetSheetAt(0);
 
                 // LastRowNum is zero-based and inclusive, which is why the loop bound is indexrow
