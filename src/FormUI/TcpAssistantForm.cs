@@ -382,17 +382,19 @@ namespace MI610ThirdEdition.FormUI
 
                 //数据处理
                 byte[] copyByte = Utils.GetSubByteArray(mBufferStream, 0, clientReceiveLength);
+                // A read of under three bytes, a frame that TCP split, is no heartbeat reply: it
+                // goes to the parser, which joins it with the next read.
+                bool isHeartbeatReply = copyByte.Length > 2 && copyByte[2] == 0xC9;
 
-                if (copyByte.Length > 2 && copyByte[2]==0xC9)
+                if (isHeartbeatReply)
                 {
                     result.AsyncWaitHandle.Close();
                 }
                
 
                 // Heartbeat replies only reset the miss counter. They are neither logged nor
-                // parsed as tag data. A read of under three bytes, a frame that TCP split, goes to
-                // the parser, which joins it with the next read.
-                if (copyByte.Length > 2 && copyByte[2] == 0xC9)
+                // parsed as tag data.
+                if (isHeartbeatReply)
                 {
 
                     errCount = 0;
