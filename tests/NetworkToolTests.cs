@@ -37,8 +37,12 @@ namespace MI610ThirdEdition.Tests
                 Assert.True(host.WaitFor(() => find.Enabled && find.Text == "Search Device IP", 30000));
                 host.WaitStatus("Stop");
 
-                host.Click("btn_GetIP");
-                host.WaitStatus("Searching...");
+                // The first search's receive thread may still be writing its "Stop", so the
+                // status is read in the same turn of the UI thread as the click. The stop click
+                // waits until the new search has found the address again.
+                host.SetText("cb_TCP_ip", "");
+                Assert.Equal("Searching...", host.Ui(() => { find.PerformClick(); return host.Status(); }));
+                Assert.True(host.WaitFor(() => host.Text("cb_TCP_ip") == "127.0.0.1"));
                 host.Click("btn_GetIP");
                 Assert.True(host.WaitFor(() => find.Enabled && find.Text == "Search Device IP", 5000));
                 Assert.Empty(offUi);
