@@ -9,8 +9,14 @@ tests=$(awk '/public class /{c=$3} /\[(Fact|Theory)\]/{t=1} t && /public void /{
 xvfb-run -a -s '-screen 0 1280x1024x24 -noreset' bash -c '
 total=0 errors=0 failed=0 skipped=0
 for t in '"$(echo $tests)"'; do
-    out=$(mono "$RUNNER" tests/bin/Debug/net48/MI610ThirdEdition.Tests.dll -noshadow -method "$t" 2>&1)
-    sum=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+" <<< "$out" | tail -n 1)
+    # Mono itself now and then dies in native code (SIGSEGV) while a test runs; a run that
+    # ends without a summary is tried once more.
+    for try in 1 2; do
+        out=$(mono "$RUNNER" tests/bin/Debug/net48/MI610ThirdEdition.Tests.dll -noshadow -method "$t" 2>&1)
+        sum=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+, Skipped: [0-9]+" <<< "$out" | tail -n 1)
+        [[ -n $sum ]] && break
+        echo "    $t: try $try ended without a summary"
+    done
     if [[ -z $sum ]]; then
         echo "$out"
         echo "    $t [FAIL] (the run ended without a summary)"
