@@ -20,7 +20,7 @@ namespace MI610ThirdEdition
         {
             int iRe = 0;
 
-            txt_OpenDoorLog.Text = "";
+            RunOnUiThread(() => txt_OpenDoorLog.Text = "");
 
             ushort ui16Offset = 0;
             try
@@ -56,7 +56,7 @@ namespace MI610ThirdEdition
             byte ui8ReadCount = 0;
             ushort ui16Total = 0;//记录数量
 
-            btn_queryLog.Enabled = false;
+            RunOnUiThread(() => btn_queryLog.Enabled = false);
             while (ui16Count - ui16Total > 0)
             {
                 // Up to 20 records per request: 20 × 8 = 160 bytes fits dataRecord. A batch of 32
@@ -78,7 +78,7 @@ namespace MI610ThirdEdition
                 if (iRe != ProtocoHelper.DEVICE_ERROR_OK)
                 {
                     WriteLogcat(iRe, MulitLanguages.MESSAGE_AIO_Fail);
-                    btn_queryLog.Enabled = true;
+                    RunOnUiThread(() => btn_queryLog.Enabled = true);
                     return;
                 }
 
@@ -101,11 +101,11 @@ namespace MI610ThirdEdition
                 sb.Append(Utils.ByteArrayToUint32_Big(records, i * 8) + "," + Utils.ByteArrayToUint32_Small(records, i * 8 + 4) + "\r\n");
             }
 
-            txt_OpenDoorLog.Text = sb.ToString();
+            RunOnUiThread(() => txt_OpenDoorLog.Text = sb.ToString());
 
             WriteLogcat(iRe, MulitLanguages.MESSAGE_AIO_Success + " : " + ui16Total.ToString());
 
-            btn_queryLog.Enabled = true;
+            RunOnUiThread(() => btn_queryLog.Enabled = true);
         }
 
         private void btn_open_Click(object sender, EventArgs e)

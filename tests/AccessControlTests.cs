@@ -123,6 +123,7 @@ namespace MI610ThirdEdition.Tests
             {
                 StoreUsers(4321, 1);
                 OpenDoor(host, "4321", 25);
+                List<string> offUi = host.OffUiThread("btn_queryLog", "txt_OpenDoorLog");
                 host.SetText("txt_offset_OpenDoorLog", "0");
                 host.SetText("txt_count_OpenDoorLog", "30");
                 Press(host, "btn_queryLog", OK + " : 25");
@@ -132,6 +133,8 @@ namespace MI610ThirdEdition.Tests
 
                 host.SetText("txt_offset_OpenDoorLog", "22");
                 Press(host, "btn_queryLog", OK + " : 3");
+                Assert.True(host.WaitFor(() => host.Get<Button>("btn_queryLog").Enabled));
+                Assert.Empty(offUi);
                 Press(host, "btn_query_record_count", OK);
                 Assert.Equal("25", host.Text("txt_query_record_count"));
                 Press(host, "btn_clear_record", OK);
