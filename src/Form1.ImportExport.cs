@@ -215,7 +215,7 @@ namespace MI610ThirdEdition
                 mComBaudrate.Text = settings.Baudrate;
                 mTextAddress.Text = settings.Address;
                 temp = Convert.ToInt32(settings.RS485WorkMode);
-                if (temp == 1)
+                if (temp == ProtocoHelper.RS485_WORKMODE_LISTEN)
                 {
                     mRBtnPollingMode.Checked = false;
                     mRBtnAutoWork.Checked = true;

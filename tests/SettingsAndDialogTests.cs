@@ -79,6 +79,7 @@ namespace MI610ThirdEdition.Tests
                 host.WaitBox("Open file");
                 host.Select("mComWgMode", 2);
                 host.Check("mRBtnTransmissionMode");
+                host.Check("mRBtnPollingMode");
                 host.Ui(() => host.Get<ComboBox>("mComPower").Text = "24");
                 host.SetText("mTextReadInterValTime", "4");
                 string path = Export(host);
@@ -93,6 +94,7 @@ namespace MI610ThirdEdition.Tests
                 host.WaitStatus("Read Configuration OK!");
                 Assert.Equal("WG58", host.Text("mComWgMode"));
                 Assert.True(host.Ui(() => host.Get<RadioButton>("mRBtnTransmissionMode").Checked));
+                Assert.True(host.Ui(() => host.Get<RadioButton>("mRBtnPollingMode").Checked));
                 Assert.Equal("24", host.Text("mComPower"));
                 Assert.Equal("4", host.Text("mTextReadInterValTime"));
 

@@ -37,8 +37,8 @@ namespace MI610ThirdEdition.Helper
         public const byte DEFINE_W88_UID_LEN = 0x38;
         public const byte RS485_OUTPUT_FORWARD = 0x00;
         public const byte RS485_OUTPUT_INVERTED = 0x01;
-        public const byte RS485_WORKMODE_POLLING = 0x01;
-        public const byte RS485_WORKMODE_LISTEN = 0x00;
+        public const byte RS485_WORKMODE_POLLING = 0x00;
+        public const byte RS485_WORKMODE_LISTEN = 0x01;
         public const byte STA_ON = 0x01;
         public const byte TRANSFER_MODE_ON = 0x01;
         public const byte TRANSFER_MODE_OFF = 0x00;
